@@ -1,6 +1,4 @@
 using System;
-using CANDELogClass;
-using CANDEModelClass;
 
 namespace CANDEOutputClass
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using CANDELogClass;
-using CANDEModelClass;
 using System.Windows.Forms;
 
 

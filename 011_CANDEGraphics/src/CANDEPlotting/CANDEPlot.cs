@@ -1676,8 +1676,8 @@ namespace CANDEPlotting
                 PointF pt1;
                 PointF pt2;
             
-                pt1 = TransPointToGlobal(dInfo.pt1X, dInfo.pt1Y);
-                pt2 = TransPointToGlobal(dInfo.pt2X, dInfo.pt2Y);
+                pt1 = TransPointToGlobal(dInfo.Point1X, dInfo.Point1Y);
+                pt2 = TransPointToGlobal(dInfo.Point2X, dInfo.Point2Y);
             
                 xMax = Math.Max(pt1.X,pt2.X);
                 xMin = Math.Min(pt1.X,pt2.X);
@@ -1714,10 +1714,10 @@ namespace CANDEPlotting
                 Point ptTL = new Point();
                 Point ptBR = new Point();
 
-                ptTL.X = dInfo.pt1X - iDx;
-                ptTL.Y = dInfo.pt1Y - iDy;
-                ptBR.X = dInfo.pt1X + iDx;
-                ptBR.Y = dInfo.pt1Y + iDy;
+                ptTL.X = dInfo.Point1X - iDx;
+                ptTL.Y = dInfo.Point1Y - iDy;
+                ptBR.X = dInfo.Point1X + iDx;
+                ptBR.Y = dInfo.Point1Y + iDy;
 
                 dInfo.SetPoint1(ptTL.X,ptTL.Y);
                 dInfo.SetPoint2(ptBR.X,ptBR.Y);
