@@ -73,4 +73,97 @@ public class InputDataTests : IDisposable
         Assert.Equal(CA1MasterControl.Undefined.dUndefined, step2.GetSEH());
         AssertSavesSame(m, sFile);
     }
+
+    // A level 2 aluminum pipe in the canned pipe mesh, up to its C-4 line.
+    static string[] Level2Pipe(int lrfd)
+    {
+        return new string[] {
+            A1("ANALYS", 2, lrfd, 1, "Level 2 aluminum pipe"),
+            L("A-2.Pipe Type", S("ALUMINUM", 10) + I(1)),
+            L("B-1.Alum", D(10000000) + D(0.33) + D(24000) + D(24000) + D(0) + D(0) + I(1) + I(2)),
+            L("B-2.Alum.Analysis", D(0.06) + D(0.0035) + D(0.01)),
+            lrfd == 1 ? L("B-3.Alum.LRFD", D(1) + D(1) + D(0.67) + D(0.85) + D(5)) : null,
+            L("C-1.L2.Pipe Mesh", S("HOMO", 4) + S("Pipe mesh", 60) + S("", 4) + S("", 4)),
+            L("C-2.L2.Pipe Mesh", D(60) + D(120) + D(10) + D(120)),
+            L("C-3.L2.Pipe Mesh", I(2) + I(3) + I(1) + I(0)),
+            L("C-4.L2.Pipe Mesh", I(0) + "     " + D(null) + D(null) + D(null)) };
+    }
+
+    static string[] Join(params string[][] parts)
+    {
+        ArrayList list = new ArrayList();
+        foreach (string[] part in parts)
+            foreach (string s in part)
+                if (s != null) list.Add(s);
+        return (string[])list.ToArray(typeof(string));
+    }
+
+    [Fact]
+    public void Level2PipeMeshWithLrfdFactorsLoadsAndSavesBackTheSame()
+    {
+        string sFile = Write(Join(Level2Pipe(1), new string[] {
+            L("D-1.Soil Material", S("L", 1) + I(1) + I(1) + D(120) + S("", 20) + I(null)),
+            L("D-2.Isotropic", D(3000) + D(0.3)),
+            L("E-1.LRFD Load Factor", I(1) + I(1) + D(1.3) + S("Factor for load step #1", 60)),
+            L("E-1.LRFD Load Factor", I(2) + I(2) + D(1.95) + S("Factor for load step #2", 60)),
+            "STOP" }));
+        CA1MasterControl m = Load(sFile);
+
+        Assert.Equal(1, m.m_cLevel_1_2.GetCannedMesh());
+        Assert.Equal(0.67, ((CPTypeDef_AlumB3_AD_LRFD)m.m_cLevel_1_2.GetPipeDef()[3]).GetPHI3());
+        SortedList sol = m.m_cLevel_1_2.GetSolutionStatements();
+        Assert.Equal("HOMO", ((CSolutionLevel2_PipeC1)sol[1]).GetWORD());
+        Assert.Equal(120, ((CSolutionLevel2_PipeC2)sol[2]).GetRDIA());
+        Assert.Equal(2, ((CSolutionLevel2_PipeC3)sol[3]).GetNINC());
+        SortedList d = (SortedList)m.m_listSoilModelProp_L2_3[2];
+        Assert.Equal(3000, ((CSoilModel_IsoD2)d[1]).GetE());
+        Assert.Equal(2, m.m_listLoadFactors_L2_3.Count);
+        Assert.Equal(1.95, ((CLRFDLoadFactors_E1)m.m_listLoadFactors_L2_3[2]).GetFACTOR());
+        AssertSavesSame(m, sFile);
+    }
+
+    [Fact]
+    public void SoilGroupReadsEachModelTypeUpToTheLMarker()
+    {
+        string sFile = Write(Join(Level2Pipe(0), new string[] {
+            L("D-1.Soil Material", S("", 1) + I(1) + I(1) + D(120) + S("", 20) + I(null)),
+            L("D-2.Isotropic", D(3000) + D(0.3)),
+            L("D-1.Soil Material", S("", 1) + I(2) + I(2) + D(0) + S("", 20) + I(null)),
+            L("D-2.Orthotropic", D(1000) + D(300) + D(1000) + D(350) + D(45)),
+            L("D-1.Soil Material", S("", 1) + I(3) + I(3) + D(140) + S("SW95", 20) + I(null)),
+            L("D-2.Duncan", I(1) + D(0.5) + I(1)),
+            L("D-1.Soil Material", S("", 1) + I(4) + I(3) + D(130) + S("USER", 20) + I(null)),
+            L("D-2.Duncan", I(1) + D(0.5) + I(1)),
+            L("D-3.Duncan", D(0) + D(42) + D(9) + D(640) + D(0.43) + D(0.75)),
+            L("D-4.Duncan", D(75) + D(0.19) + D(null)),
+            L("D-1.Soil Material", S("", 1) + I(5) + I(4) + D(0) + S("USER", 20) + I(2)),
+            L("D-2.Overburden", D(24) + D(500) + D(0.3)),
+            L("D-2.Overburden", D(48) + D(900) + D(0.35)),
+            L("D-2.Overburden", new string(' ', 30) + "END"),
+            L("D-1.Soil Material", S("", 1) + I(6) + I(5) + D(110) + S("USER", 20) + I(null)),
+            L("D-2.Hardin.Triaxial", D(0.3) + D(0.49) + D(0.26) + D(2.5) + D(1.1) + D(0.1) + I(1)),
+            L("D-1.Soil Material", S("", 1) + I(7) + I(5) + D(115) + S("SILT", 20) + I(null)),
+            L("D-2.Hardin", D(0.3) + D(0.49) + D(0.26) + D(0.6) + D(0.9) + D(12) + I(1)),
+            L("D-1.Soil Material", S("L", 1) + I(8) + I(6) + D(0) + S("", 20) + I(null)),
+            L("D-2.Interface", D(90) + D(0.3) + D(0) + D(0.5)),
+            "STOP" }));
+        CA1MasterControl m = Load(sFile);
+
+        SortedList d1 = (SortedList)m.m_listSoilModelProp_L2_3[1];
+        SortedList d2 = (SortedList)m.m_listSoilModelProp_L2_3[2];
+        Assert.Equal(8, d1.Count);
+        Assert.Equal("L", ((CSoilModel_D1)d1[8]).GetLIMIT());
+        Assert.IsType<CSoilModel_OrthoD2>(d2[2]);
+        Assert.Equal(0.5, ((CSoilModel_DuncanD2)d2[3]).GetRATIO());
+        SortedList user = (SortedList)d2[4];
+        Assert.Equal(640, ((CSoilModel_DuncanD3)user[2]).GetZK());
+        Assert.Equal(0.19, ((CSoilModel_DuncanD4)user[3]).GetBM());
+        SortedList layers = (SortedList)d2[5];
+        Assert.Equal(2, layers.Count);
+        Assert.Equal(900, ((CSoilModel_OverD2)layers[2]).GetE());
+        Assert.Equal(2.5, ((CSoilModel_HardinD2_TRIA)d2[6]).GetS1());
+        Assert.Equal(12, ((CSoilModel_HardinD2)d2[7]).GetPI());
+        Assert.Equal(0.5, ((CSoilModel_InterfaceD2)d2[8]).GetXNGAP());
+        AssertSavesSame(m, sFile);
+    }
 }

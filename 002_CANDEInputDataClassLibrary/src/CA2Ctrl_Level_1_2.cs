@@ -396,8 +396,7 @@ namespace CANDE_InputData_ClassLibrary
 			}
 			else if(m_cMasterCtrl.GetLevel() == 2){
 				sResult += m_cMasterCtrl.GetInputString(classname, "PTYPE", m_sPType);
-				// At level 2 the canned mesh number is written under the LEVEL key, not NPCAN.
-				sResult += m_cMasterCtrl.GetInputInt(classname, "LEVEL", m_iNPCAN);
+				sResult += m_cMasterCtrl.GetInputInt(classname, "NPCAN", m_iNPCAN);
 			}
 			
 			writer.WriteLine(sResult);
