@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Text.RegularExpressions;
 using CANDE_InputData_ClassLibrary;
 using Xunit;
 
@@ -165,5 +166,30 @@ public class InputDataTests : IDisposable
         Assert.Equal(12, ((CSoilModel_HardinD2)d2[7]).GetPI());
         Assert.Equal(0.5, ((CSoilModel_InterfaceD2)d2[8]).GetXNGAP());
         AssertSavesSame(m, sFile);
+    }
+
+    [Fact]
+    public void ConstructorsTakeEachDefaultUnderItsFieldsOwnKey()
+    {
+        // The shipped file with every default set to 7, as the new-input wizard's objects get it.
+        string sDef = Path.Combine(m_sDir, "def.xml");
+        File.WriteAllText(sDef, Regex.Replace(File.ReadAllText(Def), "<defaultUS>[^<]*</defaultUS>", "<defaultUS>7</defaultUS>"));
+        CA1MasterControl m = new CA1MasterControl(Path.Combine(m_sDir, "new.cid"), sDef);
+        Assert.True(m.LoadInputDefiniton());
+
+        CSoilModel_HardinD2 h = new CSoilModel_HardinD2(m);
+        CSoilModel_HardinD2_TRIA t = new CSoilModel_HardinD2_TRIA(m);
+        CSolutionLevel1_C2 c2 = new CSolutionLevel1_C2(m);
+        CSolutionLevel3_C4 c4 = new CSolutionLevel3_C4(m, true);
+        CSolutionLevel3_C5 c5 = new CSolutionLevel3_C5(m, true);
+        double[] values = {
+            new CPTypeDef_ConcreteB4_Case4(m).GetSRATIO(), new CPTypeDef_ConcreteB4_Case5(m).GetPT(),
+            new CPTypeDef_SteelB2bcd_Joint(m).GetJSLTLR(), new CSoilModel_DuncanD3(m).GetDPHI(),
+            h.GetXNUMAX(), h.GetXNUMIN(), t.GetXNUMAX(), t.GetXNUMIN(),
+            new CSolutionLevel1_C1(m).GetSDEN(), c2.GetHT(), c2.GetSEH(), c2.GetSVH(),
+            new CSolutionLevel2_BoxC2(m).GetTRWID(),
+            c4.GetIX1(), c4.GetIX2(), c4.GetIX3(), c4.GetIX4(), c4.GetIX5(), c4.GetIX6(), c4.GetIX7(),
+            c5.GetBIVD1(), c5.GetBIVD2(), c5.GetIIFLG1(), c5.GetIIFLG2() };
+        Assert.Equal(new string('7', values.Length), string.Concat(Array.ConvertAll(values, v => v == 7 ? "7" : "-")));
     }
 }

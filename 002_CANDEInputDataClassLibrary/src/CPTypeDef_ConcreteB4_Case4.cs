@@ -76,7 +76,7 @@ namespace CANDE_InputData_ClassLibrary
 				sTypeName, "PT"));
 			//Variable #1. SRATIO. Interface Stiffness Ratio
 			SetSRATIO(m_cMaster.GetDefaultDouble(
-				sTypeName, "RATIO"));
+				sTypeName, "SRATIO"));
 			//Variable #1. TBI. Bearing Interface Thickness
 			SetTBI(m_cMaster.GetDefaultDouble(
 				sTypeName, "TBI"));

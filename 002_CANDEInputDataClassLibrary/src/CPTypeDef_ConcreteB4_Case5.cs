@@ -31,10 +31,6 @@ namespace CANDE_InputData_ClassLibrary
 
 		} //CPTypeDef_ConcreteB4_Case5(void)
 
-		/// <summary>
-		/// The default for PT is looked up under the key "ALCW", while reading and writing use
-		/// "PT", so the default and the line field have different keys.
-		/// </summary>
 		public CPTypeDef_ConcreteB4_Case5(CA1MasterControl cMaster)
 		{
 			//--- The master data control
@@ -44,7 +40,7 @@ namespace CANDE_InputData_ClassLibrary
 			string sElementName = this.GetType().Name;
 
 			//--- Set the Variable Values to the Defaults
-			SetPT((double)m_cMaster.GetDefaultDouble(sElementName, "ALCW"));
+			SetPT((double)m_cMaster.GetDefaultDouble(sElementName, "PT"));
 			SetSRATIO((double)m_cMaster.GetDefaultDouble(sElementName, "SRATIO"));
 			SetTBI((double)m_cMaster.GetDefaultDouble(sElementName, "TBI"));
 			SetWLRFD1((double)m_cMaster.GetDefaultDouble(sElementName, "WLRFD(1)"));

@@ -58,9 +58,7 @@ namespace CANDE_InputData_ClassLibrary
 		{
 			string line1 = this.GetType().Name;
 			int i=0;
-			// The key text includes a trailing ")", so it differs from the "JSLTLR" key used when
-			// reading and writing.
-			SetJSLTLR( (int) m_cMaster.GetDefaultInt(line1, "JSLTLR)"));
+			SetJSLTLR( (int) m_cMaster.GetDefaultInt(line1, "JSLTLR"));
 			SetNUMJ( (int) iNUMJ);			//int;
 			SetPFAIL( m_cMaster.GetDefaultDouble(line1, "PFAIL"));
 			SetPSLIP( m_cMaster.GetDefaultDouble(line1, "PSLIP"));

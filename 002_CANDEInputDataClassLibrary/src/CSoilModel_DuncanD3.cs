@@ -28,9 +28,7 @@ namespace CANDE_InputData_ClassLibrary
             m_cMaster = cMaster;
             string sClass = this.GetType().Name;
             SetC(m_cMaster.GetDefaultDouble(sClass, "C"));
-            // The default is fetched under the key PHI while reading and writing use DPHI, so both
-            // spellings must exist in the master control's tables.
-            SetDPHI(m_cMaster.GetDefaultDouble(sClass, "PHI"));
+            SetDPHI(m_cMaster.GetDefaultDouble(sClass, "DPHI"));
             SetPHIO(m_cMaster.GetDefaultDouble(sClass, "PHIO"));
             SetRF(m_cMaster.GetDefaultDouble(sClass, "RF"));
             SetZK(m_cMaster.GetDefaultDouble(sClass, "ZK"));

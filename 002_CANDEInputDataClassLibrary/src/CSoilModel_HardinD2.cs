@@ -26,10 +26,6 @@ namespace CANDE_InputData_ClassLibrary
         {
         }
 
-        /// <summary>
-        /// Default keys "NUMAX" and "NUMIN" differ from the "XNUMAX" and "XNUMIN" keys used when
-        /// reading and writing.
-        /// </summary>
         public CSoilModel_HardinD2(CA1MasterControl cMaster)
         {
             m_cMaster = cMaster;
@@ -40,8 +36,8 @@ namespace CANDE_InputData_ClassLibrary
             SetPI(m_cMaster.GetDefaultDouble(sClassName, "PI"));
             SetSAT(m_cMaster.GetDefaultDouble(sClassName, "SAT"));
             SetVOIDR(m_cMaster.GetDefaultDouble(sClassName, "VOIDR"));
-            SetXNUMAX(m_cMaster.GetDefaultDouble(sClassName, "NUMAX"));
-            SetXNUMIN(m_cMaster.GetDefaultDouble(sClassName, "NUMIN"));
+            SetXNUMAX(m_cMaster.GetDefaultDouble(sClassName, "XNUMAX"));
+            SetXNUMIN(m_cMaster.GetDefaultDouble(sClassName, "XNUMIN"));
             SetXQ(m_cMaster.GetDefaultDouble(sClassName, "XQ"));
         }
 

@@ -36,11 +36,8 @@ namespace CANDE_InputData_ClassLibrary
             SetC1(m_cMaster.GetDefaultDouble(sClass, "C1"));
             SetNON(m_cMaster.GetDefaultInt(sClass, "NON"));
             SetS1(m_cMaster.GetDefaultDouble(sClass, "S1"));
-            // Default keys NUMAX and NUMIN differ from the XNUMAX and XNUMIN keys used to read and
-            // write, so a change to either spelling must be matched in the master control's
-            // tables.
-            SetXNUMAX(m_cMaster.GetDefaultDouble(sClass, "NUMAX"));
-            SetXNUMIN(m_cMaster.GetDefaultDouble(sClass, "NUMIN"));
+            SetXNUMAX(m_cMaster.GetDefaultDouble(sClass, "XNUMAX"));
+            SetXNUMIN(m_cMaster.GetDefaultDouble(sClass, "XNUMIN"));
             SetXQ(m_cMaster.GetDefaultDouble(sClass, "XQ"));
         }
 

@@ -36,9 +36,7 @@ namespace CANDE_InputData_ClassLibrary
             SetISLIP(m_cMaster.GetDefaultInt(sClassName, "ISLIP"));
             SetNINC(m_cMaster.GetDefaultInt(sClassName, "NINC"));
             SetPDIA(m_cMaster.GetDefaultDouble(sClassName, "PDIA"));
-            // The SDEN default is looked up under the key "PDEN", while reading and writing use
-            // "SDEN".
-            SetSDEN(m_cMaster.GetDefaultDouble(sClassName, "PDEN"));
+            SetSDEN(m_cMaster.GetDefaultDouble(sClassName, "SDEN"));
         }
 
         /// <summary>

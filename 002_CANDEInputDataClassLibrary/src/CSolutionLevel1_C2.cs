@@ -34,9 +34,9 @@ namespace CANDE_InputData_ClassLibrary
             
             string sClassTypeName = this.GetType().Name; // Get the classtype name.
 
-            this.SetHT(m_cMaster.GetDefaultDouble(sClassTypeName, "HT"));
-            this.SetSEH(m_cMaster.GetDefaultDouble(sClassTypeName, "SEH"));
-            this.SetSVH(m_cMaster.GetDefaultDouble(sClassTypeName, "SVH"));
+            this.SetHT(m_cMaster.GetDefaultDouble(sClassTypeName, "HT(I)"));
+            this.SetSEH(m_cMaster.GetDefaultDouble(sClassTypeName, "SEH(I)"));
+            this.SetSVH(m_cMaster.GetDefaultDouble(sClassTypeName, "SVH(I)"));
         }
 
         #endregion

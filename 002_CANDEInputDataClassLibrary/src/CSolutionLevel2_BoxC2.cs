@@ -55,9 +55,7 @@ namespace CANDE_InputData_ClassLibrary
             this.SetNINC(m_cMaster.GetDefaultInt(sThisClassName, "NINC"));
             this.SetR1(m_cMaster.GetDefaultDouble(sThisClassName, "R1"));
             this.SetR2(m_cMaster.GetDefaultDouble(sThisClassName, "R2"));
-            // The default key is "TWRID", but the read and write keys are "TRWID". The default is
-            // therefore fetched under a different name than the one used for the tag.
-            this.SetTRWID(m_cMaster.GetDefaultDouble(sThisClassName, "TWRID"));
+            this.SetTRWID(m_cMaster.GetDefaultDouble(sThisClassName, "TRWID"));
 
 
 

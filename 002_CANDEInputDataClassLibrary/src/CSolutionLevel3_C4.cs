@@ -57,13 +57,13 @@ namespace CANDE_InputData_ClassLibrary
 
                 this.SetINTERL(m_cMaster.GetDefaultInt(sClassTypeName, "INTERL"));
                 this.SetINTRAL(m_cMaster.GetDefaultInt(sClassTypeName, "INTRAL"));
-                this.SetIX1(m_cMaster.GetDefaultInt(sClassTypeName, "IX1"));
-                this.SetIX2(m_cMaster.GetDefaultInt(sClassTypeName, "IX2"));
-                this.SetIX3(m_cMaster.GetDefaultInt(sClassTypeName, "IX3"));
-                this.SetIX4(m_cMaster.GetDefaultInt(sClassTypeName, "IX4"));
-                this.SetIX5(m_cMaster.GetDefaultInt(sClassTypeName, "IX5"));
-                this.SetIX6(m_cMaster.GetDefaultInt(sClassTypeName, "IX6"));
-                this.SetIX7(m_cMaster.GetDefaultInt(sClassTypeName, "IX7"));
+                this.SetIX1(m_cMaster.GetDefaultInt(sClassTypeName, "IX(1)"));
+                this.SetIX2(m_cMaster.GetDefaultInt(sClassTypeName, "IX(2)"));
+                this.SetIX3(m_cMaster.GetDefaultInt(sClassTypeName, "IX(3)"));
+                this.SetIX4(m_cMaster.GetDefaultInt(sClassTypeName, "IX(4)"));
+                this.SetIX5(m_cMaster.GetDefaultInt(sClassTypeName, "IX(5)"));
+                this.SetIX6(m_cMaster.GetDefaultInt(sClassTypeName, "IX(6)"));
+                this.SetIX7(m_cMaster.GetDefaultInt(sClassTypeName, "IX(7)"));
                 this.SetLIMIT(m_cMaster.GetDefaultString(sClassTypeName, "LIMIT"));
                 this.SetNE(m_cMaster.GetDefaultInt(sClassTypeName, "NE"));
                 this.SetNUMLAY(m_cMaster.GetDefaultInt(sClassTypeName, "NUMLAY"));

@@ -49,11 +49,11 @@ namespace CANDE_InputData_ClassLibrary
                 // initialize variables
                 string sThisClassName = this.GetType().Name;
 
-                this.SetBIVD1(m_cMaster.GetDefaultDouble(sThisClassName, "BIVD1"));
-                this.SetBIVD2(m_cMaster.GetDefaultDouble(sThisClassName, "BIVD2"));
+                this.SetBIVD1(m_cMaster.GetDefaultDouble(sThisClassName, "BIVD(1)"));
+                this.SetBIVD2(m_cMaster.GetDefaultDouble(sThisClassName, "BIVD(2)"));
                 this.SetIA(m_cMaster.GetDefaultInt(sThisClassName, "IA"));
-                this.SetIIFLG1(m_cMaster.GetDefaultInt(sThisClassName, "IIFLG1"));
-                this.SetIIFLG2(m_cMaster.GetDefaultInt(sThisClassName, "IIFLG2"));
+                this.SetIIFLG1(m_cMaster.GetDefaultInt(sThisClassName, "IIFLG(1)"));
+                this.SetIIFLG2(m_cMaster.GetDefaultInt(sThisClassName, "IIFLG(2)"));
                 this.SetINCR(m_cMaster.GetDefaultInt(sThisClassName, "INCR"));
                 // LIMIT is the only string field, so its default comes from GetDefaultString
                 // rather than the int or double lookups.
