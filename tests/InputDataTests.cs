@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using CANDE_InputData_ClassLibrary;
 using Xunit;
 
@@ -191,5 +192,104 @@ public class InputDataTests : IDisposable
             c4.GetIX1(), c4.GetIX2(), c4.GetIX3(), c4.GetIX4(), c4.GetIX5(), c4.GetIX6(), c4.GetIX7(),
             c5.GetBIVD1(), c5.GetBIVD2(), c5.GetIIFLG1(), c5.GetIIFLG2() };
         Assert.Equal(new string('7', values.Length), string.Concat(Array.ConvertAll(values, v => v == 7 ? "7" : "-")));
+    }
+
+    // Level 1 around the given A-2 pipe type and B lines: one load step, no LRFD factors.
+    static string[] Level1(string xmode, int lrfd, string ptype, params string[] b)
+    {
+        return Join(new string[] { A1(xmode, 1, lrfd, 1, "Level 1"), L("A-2.Pipe Type", S(ptype, 10)) }, b, new string[] {
+            L("C-1.L1.Pipe-Soil", D(60) + D(120) + I(1) + I(0)),
+            L("C-2.L1.Load Step", D(10) + D(1000) + D(0.3)),
+            lrfd == 1 ? L("C-3.L1.Load Factor", I(1) + I(1) + D(1.5) + S("", 60)) : null, "STOP" });
+    }
+
+    // Level 3 around the given A-2 groups: a three-node mesh, one soil material.
+    static string[] Level3(int npgrps, params string[] groups)
+    {
+        return Join(new string[] { A1("ANALYS", 3, 0, npgrps, "Level 3") }, groups, new string[] {
+            L("C-1.L3.Prep", S("PREP", 4) + " " + S("Level 3 mesh", 60)),
+            L("C-2.L3.Control", I(1) + I(0) + I(1) + I(3) + I(0) + I(3) + I(2) + I(0) + I(1) + I(0) + I(0)),
+            L("C-3.L3.Node", S("", 1) + I(1) + I(0) + I(0) + I(0) + D(0) + D(0) + I(0) + D(null) + D(null)),
+            L("C-3.L3.Node", S("L", 1) + I(3) + I(0) + I(0) + I(1) + D(24) + D(0) + I(1) + D(null) + D(null)),
+            L("C-4.L3.Element", S("L", 1) + I(1) + I(1) + I(2) + I(3) + I(3) + I(1) + I(0) + I(0) + I(null) + I(null) + I(null)),
+            L("C-5.L3.Boundary", S("L", 1) + I(1) + I(1) + D(0) + I(1) + D(0) + D(null) + I(1) + I(null) + I(null) + D(null) + D(null)),
+            L("D-1.Soil Material", S("L", 1) + I(1) + I(1) + D(120) + S("", 20) + I(null)),
+            L("D-2.Isotropic", D(3000) + D(0.3)), "STOP" });
+    }
+
+    [Fact]
+    public void Level3BasicAndProfileGroupsLoadAndSaveBackTheSame()
+    {
+        string sFile = Write(Level3(2,
+            L("A-2.L3.Pipe Group", S("BASIC", 10) + I(2)),
+            L("B-1.Basic", I(1) + I(1) + D(29000000) + D(0.3) + D(0.1) + D(0.001) + D(0)),
+            L("B-1.Basic", I(2) + I(2) + D(30000000) + D(0.3) + D(0.2) + D(0.002) + D(0)),
+            L("B-2.Basic", I(0)),
+            L("A-2.L3.Pipe Group", S("PLASTIC", 10) + I(2)),
+            L("B-1.Plastic", S("PROFILE", 10) + S("HDPE", 10) + I(1) + I(0)),
+            L("B-2.Plastic", D(110000) + D(3000) + D(22000) + D(900) + D(0.4) + D(0)),
+            L("B-3.Plastic.Profile", D(2.5) + D(1.2) + D(60) + D(0.15) + D(4) + I(2) + I(1)),
+            L("B-3b.Plastic.Profile", I(1) + D(1.1) + D(0.2) + D(4)),
+            L("B-3b.Plastic.Profile", I(2) + D(0.9) + D(0.18) + D(0.43))));
+        CA1MasterControl m = Load(sFile);
+
+        Assert.Equal(2, m.m_listPipeType_L3.Count);
+        // Basic: B1 lines repeat until one ends at ISEQ2 = NPMATX.
+        SortedList basic = ((CA2Ctrl_Level_3)m.m_listPipeType_L3[1]).GetPipeDef();
+        SortedList b1 = (SortedList)basic[1];
+        Assert.Equal(2, b1.Count);
+        Assert.Equal(30000000, ((CPTypeDef_BasicB1)b1[2]).GetPE());
+        Assert.IsType<CPTypeDef_BasicB2>(basic[2]);
+        // Profile wall: NHEL B3b lines are kept inside the B3 object.
+        CPTypeDef_PlasticB3_A_Profile b3 = (CPTypeDef_PlasticB3_A_Profile)((CA2Ctrl_Level_3)m.m_listPipeType_L3[2]).GetPipeDef()[3];
+        Assert.Equal(2, b3.m_listHorizElem.Count);
+        Assert.Equal(0.43, ((CPTypeDef_PlasticB3b_A_Profile)b3.m_listHorizElem[2]).GetEDGEK());
+        Assert.Equal("PREP", ((CSolutionLevel3_C1)m.m_listMeshData_L3[1]).GetWORD());
+        Assert.Equal(24, ((CSolutionLevel3_C3)((SortedList)m.m_listMeshData_L3[3])[2]).GetXCOORD());
+        Assert.Equal(3, ((CSolutionLevel3_C4)((SortedList)m.m_listMeshData_L3[4])[1]).GetIX4());
+        AssertSavesSame(m, sFile);
+    }
+
+    [Fact]
+    public void ConcreteB4LinesFollowTheReinforcementShape()
+    {
+        string b1 = L("B-1.Concrete", D(4000) + D(3600000) + D(0.17) + D(1) + I(1));
+        string b2 = L("B-2.Concrete", D(0.0001) + D(0.0005) + D(0.002) + D(150) + D(0.01) + I(1));
+        // STAND at level 1 with LRFD: one B4 line, then B5.
+        string sFile = Write(Level1("ANALYS", 1, "CONCRETE", b1, b2,
+            L("B-3.Concrete", S("STAND", 5) + "     " + D(60000) + D(29000000) + D(0.3) + D(1) + D(1) + I(1) + I(1) + I(1) + I(0)),
+            L("B-4.Concrete.Analysis", D(6) + D(0.1) + D(0.1) + D(1.25) + D(1.25)),
+            L("B-5.Concrete.LRFD", D(0.95) + D(0.75) + D(0.9) + D(0.9) + D(0.01))));
+        CA1MasterControl m = Load(sFile);
+        Assert.Equal(6, ((CPTypeDef_ConcreteB4_Case1_2)m.m_cLevel_1_2.GetPipeDef()[4]).GetPT());
+        Assert.Equal(0.01, ((CPTypeDef_ConcreteB5)m.m_cLevel_1_2.GetPipeDef()[5]).GetACW());
+        AssertSavesSame(m, sFile);
+
+        // ARBIT at level 3: NPMATX + 1 B4 lines.
+        sFile = Write(Level3(1, L("A-2.L3.Pipe Group", S("CONCRETE", 10) + I(2)), b1, b2,
+            L("B-3.Concrete", S("ARBIT", 5) + "     " + D(60000) + D(29000000) + D(0.3) + D(1) + D(1) + I(1) + I(1) + I(1) + I(0)),
+            L("B-4.Concrete.Analysis", D(6) + D(0.1) + D(0.1) + D(1.25) + D(1.25)),
+            L("B-4.Concrete.Analysis", D(7) + D(0.1) + D(0.1) + D(1.25) + D(1.25)),
+            L("B-4.Concrete.Analysis", D(8) + D(0.1) + D(0.1) + D(1.25) + D(1.25))));
+        m = Load(sFile);
+        SortedList b4 = (SortedList)((CA2Ctrl_Level_3)m.m_listPipeType_L3[1]).GetPipeDef()[4];
+        Assert.Equal(3, b4.Count);
+        Assert.Equal(8, ((CPTypeDef_ConcreteB4_Case1_2)b4[3]).GetPT());
+        AssertSavesSame(m, sFile);
+
+        // BOXES in the level 2 box mesh: B4 and B4b on one object.
+        sFile = Write(A1("ANALYS", 2, 0, 1, "Level 2 box"), L("A-2.Pipe Type", S("CONCRETE", 10) + I(2)), b1, b2,
+            L("B-3.Concrete", S("BOXES", 5) + "     " + D(60000) + D(29000000) + D(0.3) + D(1) + D(1) + I(1) + I(1) + I(1) + I(0)),
+            L("B-4.Concrete.Box", D(8) + D(8) + D(8) + D(8) + D(8) + D(8)),
+            L("B-4b.Concrete.Box", D(0.02) + D(0.03) + D(0.04) + D(0.05) + D(0.5) + D(2)),
+            L("C-1.L2.Box Mesh", S("EMBA", 4) + S("Box mesh", 60) + S("", 4)),
+            L("C-2.L2.Box Mesh", I(3) + I(1) + I(0) + I(2) + D(60) + D(48) + D(5) + D(120) + D(null) + D(6)),
+            L("D-1.Soil Material", S("L", 1) + I(1) + I(1) + D(120) + S("", 20) + I(null)),
+            L("D-2.Isotropic", D(3000) + D(0.3)), "STOP");
+        m = Load(sFile);
+        CPTypeDef_ConcreteB4_Case3 box = (CPTypeDef_ConcreteB4_Case3)m.m_cLevel_1_2.GetPipeDef()[4];
+        Assert.Equal(0.04, box.GetAS3());
+        Assert.Equal(2, box.GetTC());
+        AssertSavesSame(m, sFile);
     }
 }
