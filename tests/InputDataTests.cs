@@ -292,4 +292,86 @@ public class InputDataTests : IDisposable
         Assert.Equal(2, box.GetTC());
         AssertSavesSame(m, sFile);
     }
+
+    [Fact]
+    public void SteelJointLinesB2cAndB2dOnlyAboveLevel1()
+    {
+        string b1 = L("B-1.Steel", D(29000000) + D(0.3) + D(33000) + D(33000) + D(0) + D(0) + I(1) + I(0) + I(1));
+        string b2 = L("B-2.Steel.Analysis", D(0.0796) + D(0.0085) + D(0.0174));
+        string b2b = L("B-2b.Steel.Joint", D(4000) + D(30000) + D(0.01) + D(0.5) + D(0.3) + D(1) + I(2) + I(1));
+        string sFile = Write(Level1("ANALYS", 0, "STEEL", b1, b2, b2b));
+        CA1MasterControl m = Load(sFile);
+        Assert.Null(((CPTypeDef_SteelB2bcd_Joint)m.m_cLevel_1_2.GetPipeDef()[3]).GetJointLocations());
+        AssertSavesSame(m, sFile);
+
+        sFile = Write(Level3(1, L("A-2.L3.Pipe Group", S("STEEL", 10) + I(2)), b1, b2, b2b,
+            L("B-2c.Steel.Joint", I(3) + I(9)),
+            L("B-2d.Steel.Joint", D(1.5, 8) + D(0.75, 8))));
+        m = Load(sFile);
+        CPTypeDef_SteelB2bcd_Joint j = (CPTypeDef_SteelB2bcd_Joint)((CA2Ctrl_Level_3)m.m_listPipeType_L3[1]).GetPipeDef()[3];
+        Assert.Equal(9, j.GetJointLocations()[2]);
+        Assert.Equal(0.75, j.GetSlotLengths()[2]);
+        AssertSavesSame(m, sFile);
+    }
+
+    static string[] Plastic(string xmode, int lrfd, string wtype, params string[] b3)
+    {
+        return Level1(xmode, lrfd, "PLASTIC", Join(new string[] {
+            L("B-1.Plastic", S(wtype, 10) + S("HDPE", 10) + I(1) + I(0)),
+            L("B-2.Plastic", D(110000) + D(3000) + D(22000) + D(900) + D(0.4) + D(0)) }, b3));
+    }
+
+    [Fact]
+    public void PlasticLinesSurviveASave()
+    {
+        // DESIGN with a profile wall and LRFD: B1, B2, then only the B4 line.
+        string sFile = Write(Plastic("DESIGN", 1, "PROFILE", L("B-4.Plastic.LRFD", D(1) + D(1) + D(1) + D(5) + D(0.05))));
+        CA1MasterControl m = Load(sFile);
+        Assert.Equal(5, ((CPTypeDef_PlasticB4)m.m_cLevel_1_2.GetPipeDef()[4]).GetADISP());
+        AssertSavesSame(m, sFile);
+
+        // A profile wall changed to SMOOTH in the editor is saved with a smooth B3 line.
+        sFile = Write(Plastic("ANALYS", 0, "PROFILE", L("B-3.Plastic.Profile", D(2.5) + D(1.2) + D(60) + D(0.15) + D(4) + I(0) + I(1))));
+        m = Load(sFile);
+        ((CPTypeDef_PlasticB1)m.m_cLevel_1_2.GetPipeDef()[1]).SetWTYPE("SMOOTH");
+        Assert.True(m.SaveInputData());
+        m = Load(sFile);
+        Assert.IsType<CPTypeDef_PlasticB2>(m.m_cLevel_1_2.GetPipeDef()[2]);
+        Assert.IsType<CPTypeDef_PlasticB3_A_Smooth>(m.m_cLevel_1_2.GetPipeDef()[3]);
+        Assert.Equal(1, ((CSolutionLevel1_C1)m.m_cLevel_1_2.GetSolutionStatements()[1]).GetNINC());
+    }
+
+    // Loads the file while a timer closes each message box the reader shows; gives their captions.
+    static string Reported(string sFile, out CA1MasterControl m)
+    {
+        string sCaptions = "";
+        using (Timer timer = new Timer())
+        {
+            timer.Interval = 100;
+            timer.Tick += delegate {
+                foreach (Form f in new ArrayList(Application.OpenForms)) { sCaptions += f.Text + ";"; f.Close(); }
+            };
+            timer.Start();
+            m = new CA1MasterControl(sFile, Def);
+            m.LoadInputData();
+        }
+        return sCaptions;
+    }
+
+    [Fact]
+    public void MistakesTheReaderChecksAreReported()
+    {
+        CA1MasterControl m;
+        string[] lines = Level1("ANALYS", 0, "STEEL",
+            L("B-1.Steel", D(29000000) + D(0.3) + D(33000) + D(33000) + D(0) + D(0) + I(0) + I(0) + I(1)),
+            L("B-2.Steel.Analysis", D(0.0796) + D(0.0085) + D(0.0174)));
+        Assert.Equal("", Reported(Write(lines), out m));
+
+        lines[0] = A1("ANALYS", 1, 0, 2, "Two groups at level 1");
+        Assert.Equal("Input Error;", Reported(Write(lines), out m));
+
+        lines[0] = L("A-1.Master Control", S("ANALYS", 10) + I(null) + I(0) + I(1));
+        Assert.Equal("Input Error;", Reported(Write(lines), out m));
+        Assert.Null(m.m_cLevel_1_2);
+    }
 }

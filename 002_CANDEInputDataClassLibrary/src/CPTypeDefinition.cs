@@ -785,10 +785,11 @@ namespace CANDE_InputData_ClassLibrary
 						}
 						else
 						{
-							m_listPipeDef.Remove(2);
+							m_listPipeDef.Remove(3);
 							CPTypeDef_PlasticB3_A_Smooth typeDef_PlasticB3_A =
 								new CPTypeDef_PlasticB3_A_Smooth(m_cMasterCtrl);
-							m_listPipeDef.Add(2, typeDef_PlasticB3_A);
+							m_listPipeDef.Add(3, typeDef_PlasticB3_A);
+							typeDef_PlasticB3_A.WriteLine_B3(writer);
 						}
 						if (m_cMasterCtrl.GetAnalysisMethod() == 1)
 						{
@@ -856,6 +857,11 @@ namespace CANDE_InputData_ClassLibrary
 								(CPTypeDef_PlasticB4)m_listPipeDef.GetByIndex(3);
 							typeDef_PlasticB4.WriteLine_B4(writer);
 						}
+					}
+					else if (m_cMasterCtrl.GetAnalysisMethod() == 1)
+					{
+						// LRFD - B4 Line, read under key 4 with no B3
+						((CPTypeDef_PlasticB4)m_listPipeDef[4]).WriteLine_B4(writer);
 					}
 				}
 			}
