@@ -188,7 +188,7 @@ namespace CANDEImport
                 }
                 else
                 {
-                    bSuccess = true; // User canceled, but reported as true.
+                    bSuccess = false; // Read failed or user canceled.
                 }
             }
             else if (radioButtonNASTRAN.Checked == true)
@@ -201,7 +201,7 @@ namespace CANDEImport
                 }
                 else
                 {
-                    bSuccess = true; // User canceled, but reported as true.
+                    bSuccess = false; // Read failed or user canceled.
                 }
             }
             else if (radioButtonXML.Checked == true)
@@ -469,10 +469,10 @@ namespace CANDEImport
                         xpx.Elem[1, ID] = int.Parse(sData[3]);
                         sError = "Parsing GB (Grid point 2) (field 5) of CBAR:";
                         xpx.Elem[2, ID] = int.Parse(sData[4]);
-                        xpx.Elem[3, ID] = 0;
-                        xpx.Elem[4, ID] = 0;
+                        xpx.Elem[3, ID] = xpx.Elem[2, ID];
+                        xpx.Elem[4, ID] = xpx.Elem[2, ID];
                         // Field 3 is the PID. It is kept as the element's material number and used
-                        // to index MatSet; node slots 3 and 4 stay zero for a beam.
+                        // to index MatSet; node slots 3 and 4 repeat node 2 for a beam.
                         xpx.ElemMat[ID] = int.Parse(sData[2]);
                         xpx.ElemConstrIncr[ID] = 1;
                         xpx.ElemType[ID] = ImportPlotClass.ElementType.BeamElement;
@@ -495,7 +495,7 @@ namespace CANDEImport
                         xpx.Elem[2, ID] = int.Parse(sData[4]);
                         sError = "Parsing G3 (Grid point 3) (field 6) of CTRIA3:";
                         xpx.Elem[3, ID] = int.Parse(sData[5]);
-                        xpx.Elem[4, ID] = 0;
+                        xpx.Elem[4, ID] = xpx.Elem[3, ID];
                         sError = "Parsing PID (Property ID) (field 3) of CTRIA3:";
                         xpx.ElemMat[ID] = int.Parse(sData[2]);
                         xpx.ElemConstrIncr[ID] = 1;
@@ -810,7 +810,7 @@ namespace CANDEImport
                     xpx.Elem[1, iElem] = iStart;
                     xpx.Elem[2, iElem] = iEnd;
                     xpx.Elem[3, iElem] = iNode;
-                    xpx.Elem[4, iElem] = 0;
+                    xpx.Elem[4, iElem] = iNode;
                     // Interface elements take material i + 1, the same 1-based matID that WriteXML
                     // gives Interface[i].
                     xpx.ElemMat[iElem] = i + 1;
