@@ -1364,15 +1364,15 @@ namespace CANDENewInput
 
 				for(int i = 0; i < tmpSoilArray.Count; i++)
 				{
-					// SoilProp holds 10 entries, so an import with more than 10 distinct soil
+					// SoilProp holds 30 entries, so an import with more than 30 distinct soil
 					// material numbers throws here and the import returns false.
 					SoilProp[i].iMatID = (int)tmpSoilArray.GetKey(i);
 				}
 
 				// The pipe groups.
 				A1_List.iNPGRPS = tmpPipeArray.Count;
-				// Each distinct beam material becomes one pipe group. A2_List holds
-				// CON_NUMPIPEGROUPS (10) groups, so more than 10 distinct beam materials throws.
+				// Each distinct beam material becomes one pipe group. A2_List holds 30 groups,
+				// so more than 30 distinct beam materials throws.
 				for(int i = 0; i < tmpPipeArray.Count; i++)
 				{
 					// Count the number of pipes for this group.
@@ -1918,11 +1918,11 @@ namespace CANDENewInput
 		// Input data
 		public A1_Command A1_List;
 		/// <summary>
-		/// Fixed sizes: 10 pipe groups, 10 soils and 999 interfaces. Counts above these throw
-		/// IndexOutOfRangeException where they are indexed.
+		/// Fixed sizes: 30 pipe groups (the control page's NPGRPS range), 30 soils and 999
+		/// interfaces. Counts above these throw IndexOutOfRangeException where they are indexed.
 		/// </summary>
-		public A2_Command[] A2_List = new A2_Command[CON_NUMPIPEGROUPS];
-		public SoilMaterial[] SoilProp = new SoilMaterial[10];
+		public A2_Command[] A2_List = new A2_Command[30];
+		public SoilMaterial[] SoilProp = new SoilMaterial[30];
 		public InterfaceMaterialStruct[] InterFaceProp = new InterfaceMaterialStruct[999];
 		public ArrayList NodeArray;
 		public ArrayList ElementArray;

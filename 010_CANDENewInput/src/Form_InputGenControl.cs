@@ -36,7 +36,7 @@ namespace CANDENewInput
 
             m_bUpdate = false;
 
-            webBrowser1.Navigate(Application.StartupPath + @".\help\WelcomeScreen.htm");
+            webBrowser1.Navigate(Application.StartupPath + @"\help\WelcomeScreen.htm");
 
             textBoxHED.Text = m_ci.A1_List.sHED;
             // The stored value must lie within the spinner's 1–30 range, or NumericUpDown throws.

@@ -34,7 +34,7 @@ namespace CANDENewInput
             helpProvider1.SetHelpNavigator(this, HelpNavigator.Topic);
             string myKeyWord1 = this.helpProvider1.GetHelpKeyword(this);
 
-            webBrowser1.Navigate(Application.StartupPath + @".\help\PipeMaterial.htm");
+            webBrowser1.Navigate(Application.StartupPath + @"\help\PipeMaterial.htm");
 
 
             // Setting Checked and Value below fires the change handlers. With this flag false, the
