@@ -400,13 +400,14 @@ namespace CANDEOutputGenerator
                     checkBox_PrintNodeConcrete.Enabled = false;
                 }
 
-                // Tab index 2 is treated as the beam output page here, while button_Generate_Click
-                // selects index 2 as the preview; keep the tab order in step with both uses.
-                this.tabControl1.TabPages[2].Show();
+                // Tab index 1 is the beam output page (index 2, the preview, is selected by
+                // button_Generate_Click). Show() would leave the page drawn over the selected one
+                // under Mono, so the page is enabled instead.
+                this.tabControl1.TabPages[1].Enabled = true;
 	        }
             else
             {
-                this.tabControl1.TabPages[2].Hide();
+                this.tabControl1.TabPages[1].Enabled = false;
             }
 
             if (m_bMeshResultsFound)
@@ -482,25 +483,26 @@ namespace CANDEOutputGenerator
                 groupBox_Beam.Text = "Beam (" + m_iNumBeam.ToString() + " elements)";
                 groupBox_Interface.Text = "Interface (" + m_iNumInterface.ToString() + " elements)";
 
-                this.tabControl1.TabPages[1].Show();
+                this.tabControl1.TabPages[0].Show();
 	        }
             else
             {
-                this.tabControl1.TabPages[1].Hide();
+                this.tabControl1.TabPages[0].Hide();
             }
         }
 
         private void button_Generate_Click(object sender, System.EventArgs e)
         {
+            string sOutputFile = m_sOutputFile;
             if (checkBox_CSV.Checked == true)
             {
-                // The ".csv" suffix is appended to the stored field, so each further click adds it
-                // again, e.g. "out.csv.csv" on the second run.
-                m_sOutputFile = m_sOutputFile + ".csv";
+                // The ".csv" suffix goes on a copy of the stored name, so each click writes the
+                // same "out.csv".
+                sOutputFile = m_sOutputFile + ".csv";
             }
             // FileMode.Create overwrites an existing report; an exception here or in the table
             // builders leaves the streams open.
-            FileStream fsGeneralStream = new FileStream(m_sOutputFile, FileMode.Create, FileAccess.Write);
+            FileStream fsGeneralStream = new FileStream(sOutputFile, FileMode.Create, FileAccess.Write);
             FileStream fsTocStream = new FileStream(m_sOutputFileTOC, FileMode.Create, FileAccess.Write);
             StreamWriter swGeneralStream = new StreamWriter(fsGeneralStream);
             StreamWriter swTocStream = new StreamWriter(fsTocStream);
@@ -539,7 +541,7 @@ namespace CANDEOutputGenerator
 
             // The preview loads the file just written, so it must follow the close above to read
             // complete content.
-            richTextBoxEx1.LoadFile(m_sOutputFile,RichTextBoxStreamType.PlainText);
+            richTextBoxEx1.LoadFile(sOutputFile,RichTextBoxStreamType.PlainText);
             this.tabControl1.SelectTab(2);
             button_Ok.Enabled = true;
         }
@@ -652,9 +654,9 @@ namespace CANDEOutputGenerator
 
             int j;
 
-            // Node displacement tables depend on the beam printing box, not only on the node
-            // displacement box used for bPrintOutput below.
-            if (checkBox_MeshPrintBeam.Checked)
+            // Node displacement tables depend on the node displacement box, also used for
+            // bPrintOutput below.
+            if (checkBox_MeshPrintNodeDisp.Checked)
             {
                 string sNormalFormat = "";
                 // j runs over every increment, and unchecked steps are skipped, so their tables

@@ -271,8 +271,7 @@ namespace CANDEOutputClass
 		private void WriteLineOut(string sLine )
 		{
 			// One printed line is counted per call, plus one per embedded '\n' below. In CSV mode
-			// only the embedded newlines are counted, but the page-break check below can still
-			// fire once they pass m_iMaxLineNum.
+			// only the embedded newlines are counted, and the page-break check below is skipped.
 			if (!m_bCSV)
 			{
 				m_iLineNum++;
@@ -290,7 +289,7 @@ namespace CANDEOutputClass
 			// out after the new page heading, the "(cont.)" title and the repeated column
 			// sub-heading. This only works because WritePageHeading resets m_iLineNum to 0 first;
 			// without the reset the nested WriteLineOut calls would recurse.
-			if (m_iLineNum>m_iMaxLineNum)
+			if (!m_bCSV && m_iLineNum>m_iMaxLineNum)
 			{
 				WritePageHeading();
 				// bWriteTOC is false so continuation titles never add entries to the table of

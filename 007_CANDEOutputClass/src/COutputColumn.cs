@@ -26,7 +26,9 @@ namespace CANDEOutputClass
         {
             Integer,
             Double,
-            String
+            String,
+            // The same three types under the other names the callers use.
+            INTEGER = Integer, DOUBLE = Double, STRING = String, Floating = Double
         }
 
         public ValueType eValType;
