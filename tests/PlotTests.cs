@@ -1,0 +1,163 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+// 011: the mesh plot window frmCANDEPlot and its engine CANDEPlot, on a small mesh written here:
+// two quads, a triangle and two beams (increment 2), five boundary conditions, two load steps.
+public class PlotTests
+{
+    public static string Dir = Path.Combine(Path.GetTempPath(), "plottests_" + System.Diagnostics.Process.GetCurrentProcess().Id);
+
+    // node coordinates 1..7 and elements (n1..n4, material, increment, type)
+    static readonly double[,] Nodes = { { 0, 0 }, { 10, 0 }, { 20, 0 }, { 0, 10 }, { 10, 10 }, { 20, 10 }, { 10, 20 } };
+    static readonly object[,] Elems = {
+        { 1, 2, 5, 4, 1, 1, "QUAD" }, { 2, 3, 6, 5, 1, 1, "QUAD" }, { 4, 5, 7, 7, 2, 2, "TRIA" },
+        { 5, 6, 6, 6, 1, 2, "BEAM" }, { 6, 7, 7, 7, 1, 2, "BEAM" } };
+    // node, increment, x code, y code, y force
+    static readonly int[,] Bounds = { { 1, 1, 1, 1, 0 }, { 2, 1, 0, 1, 0 }, { 3, 1, 1, 1, 0 }, { 4, 1, 1, 0, 0 }, { 7, 2, 0, 0, -100 } };
+
+    static void Rec(StringBuilder sb, string name, params object[] kv)
+    {
+        sb.Append("      <" + name + ">\n");
+        for (int i = 0; i < kv.Length; i += 2)
+            sb.Append("         <" + kv[i] + ">" + kv[i + 1] + "</" + kv[i] + ">\n");
+        sb.Append("      </" + name + ">\n");
+    }
+
+    public static string WriteGeom()
+    {
+        Directory.CreateDirectory(Dir);
+        StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CANDEMeshGeom>\n");
+        sb.Append("   <Control>\n      <numNodes>7</numNodes>\n      <numElements>5</numElements>\n      <numSoilMaterials>2</numSoilMaterials>\n" +
+                  "      <numBoundCond>5</numBoundCond>\n      <numConstIncr>2</numConstIncr>\n      <LevelNum>3</LevelNum>\n      <Heading>plot test</Heading>\n   </Control>\n");
+        sb.Append("   <nodeData>\n");
+        for (int i = 0; i < 7; i++) Rec(sb, "nodeCoord", "nodeNumber", i + 1, "nodeXCoord", Nodes[i, 0], "nodeYCoord", Nodes[i, 1]);
+        sb.Append("   </nodeData>\n   <elementData>\n");
+        for (int i = 0; i < 5; i++)
+            Rec(sb, "elemConn", "elemNumber", i + 1, "elemNode1", Elems[i, 0], "elemNode2", Elems[i, 1], "elemNode3", Elems[i, 2],
+                "elemNode4", Elems[i, 3], "elemMatNum", Elems[i, 4], "elemConstrIncr", Elems[i, 5], "elemType", Elems[i, 6]);
+        sb.Append("   </elementData>\n   <boundaryData>\n");
+        for (int i = 0; i < 5; i++)
+            Rec(sb, "boundary", "boundNumber", i + 1, "boundNode", Bounds[i, 0], "boundConstrIncr", Bounds[i, 1], "boundXCode", Bounds[i, 2],
+                "boundYCode", Bounds[i, 3], "boundXForce", 0, "boundYForce", Bounds[i, 4], "boundRotAngle", 0);
+        sb.Append("   </boundaryData>\n   <soilData>\n");
+        for (int i = 1; i <= 2; i++) Rec(sb, "soil", "matID", i, "iTYP", 1, "density", 120, "matName", "soil" + i);
+        sb.Append("   </soilData>\n</CANDEMeshGeom>\n");
+        string s = Path.Combine(Dir, "t_MeshGeom.xml");
+        File.WriteAllText(s, sb.ToString());
+        return s;
+    }
+
+    // displacements grow with the load step; element result st_k = k * element number * step
+    public static string WriteResults()
+    {
+        StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CANDEMeshResults>\n");
+        for (int inc = 1; inc <= 2; inc++)
+        {
+            sb.Append("   <displacementData>\n      <dispConstIncr>" + inc + "</dispConstIncr>\n      <nodeDispData>\n");
+            for (int n = 1; n <= 7; n++)
+                sb.Append("         <nodeDispNumber>" + n + "</nodeDispNumber>\n         <nodeDisp>\n            <nodeXDisp>" + (0.1 * inc * Nodes[n - 1, 1] / 20) +
+                          "</nodeXDisp>\n            <nodeYDisp>" + (-0.2 * inc * Nodes[n - 1, 1] / 20) + "</nodeYDisp>\n         </nodeDisp>\n");
+            sb.Append("      </nodeDispData>\n      <elemDispData>\n");
+            for (int e = 1; e <= 5; e++)
+            {
+                sb.Append("         <elemDispNumber>" + e + "</elemDispNumber>\n         <elemDisp>\n            <elemDispType>" + Elems[e - 1, 6] + "</elemDispType>\n");
+                for (int k = 1; k <= 6; k++) sb.Append("            <st" + k + ">" + (k * e * inc) + "</st" + k + ">\n");
+                sb.Append("         </elemDisp>\n");
+            }
+            sb.Append("      </elemDispData>\n   </displacementData>\n");
+        }
+        sb.Append("</CANDEMeshResults>\n");
+        string s = Path.Combine(Dir, "t_MeshResults.xml");
+        File.WriteAllText(s, sb.ToString());
+        return s;
+    }
+
+    static T Get<T>(object o, string name) where T : class
+    {
+        FieldInfo f = o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+        return (T)f.GetValue(o);
+    }
+
+    static void Click(CANDEGraphics.frmCANDEPlot frm, string button)
+    {
+        Get<ToolStripButton>(frm, button).PerformClick();
+        Application.DoEvents();
+    }
+
+    static int Count(Bitmap bm, Color c)
+    {
+        int n = 0;
+        for (int x = 0; x < bm.Width; x++)
+            for (int y = 0; y < bm.Height; y++)
+                if (bm.GetPixel(x, y).ToArgb() == c.ToArgb()) n++;
+        return n;
+    }
+
+    // the picture's pixel at a mesh point
+    static Color At(CANDEGraphics.frmCANDEPlot frm, float x, float y)
+    {
+        Point p = Get<CANDEPlotting.CANDEPlot>(frm, "m_plot").TransPointToLocal(x, y);
+        return Get<Bitmap>(frm, "m_bm").GetPixel(p.X, p.Y);
+    }
+
+    // as the main window opens it: an MDI child two thirds of the main window
+    static CANDEGraphics.frmCANDEPlot OpenInMainWindow(Form main, CANDEGraphics.frmCANDEPlot frm)
+    {
+        main.IsMdiContainer = true;
+        main.Size = new Size(900, 700);
+        main.Show();
+        frm.MdiParent = main;
+        frm.Width = 2 * main.Width / 3;
+        frm.Height = 2 * main.Height / 3;
+        frm.Show();
+        Application.DoEvents();
+        return frm;
+    }
+
+    [Fact]
+    public void GeometryOpensInTheMainWindowAndToolbarChangesThePicture()
+    {
+        using (Form main = new Form())
+        {
+            CANDEGraphics.frmCANDEPlot frm = OpenInMainWindow(main, new CANDEGraphics.frmCANDEPlot(WriteGeom()));
+            Assert.Equal("frmCANDEPlot", frm.Name);
+            Bitmap bm = Get<Bitmap>(frm, "m_bm");
+
+            // mesh lines on the corner shared by both quads, beams in their colour, quads not filled
+            Assert.Equal(Color.Black.ToArgb(), At(frm, 10, 0).ToArgb());
+            Assert.True(Count(bm, Color.Lime) > 20);
+            Assert.Equal(Color.White.ToArgb(), At(frm, 5, 5).ToArgb());
+
+            // material colours fill the quads (material 1: red)
+            Click(frm, "toolStripButton_Material");
+            Assert.Equal(Color.Red.ToArgb(), At(frm, 5, 5).ToArgb());
+            Click(frm, "toolStripButton_Material");
+
+            // boundary markers: node 1 fixed both ways is green
+            Click(frm, "toolStripButton_Boundary");
+            Assert.True(Count(bm, Color.Green) > 5);
+            Click(frm, "toolStripButton_Boundary");
+
+            // increment 1 has no triangle and no beams yet
+            Get<ToolStripComboBox>(frm, "toolStripComboBox_LoadIncr").SelectedIndex = 0;
+            Application.DoEvents();
+            Assert.Equal(0, Count(bm, Color.Lime));
+            Assert.NotEqual(Color.Black.ToArgb(), At(frm, 10, 15).ToArgb());
+
+            // zoom in about the centre enlarges the mesh, fit brings the whole mesh back
+            CANDEPlotting.CANDEPlot plot = Get<CANDEPlotting.CANDEPlot>(frm, "m_plot");
+            double dScale = plot.GetScale();
+            Click(frm, "toolStripButton_ZoomIn");
+            Assert.InRange(plot.GetScale(), dScale * 1.3, dScale * 1.4);
+            Assert.Equal(Color.Black.ToArgb(), At(frm, 10, 5).ToArgb());
+            Click(frm, "toolStripButton_FitArea");
+            Assert.Equal(dScale, plot.GetScale(), 6);
+            Assert.Equal(Color.Black.ToArgb(), At(frm, 10, 0).ToArgb());
+        }
+    }
+}
