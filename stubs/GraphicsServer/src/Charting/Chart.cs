@@ -235,8 +235,13 @@ namespace GraphicsServer.GSNet.Charting
                 zedAxis.Scale.Format = axis.LabelFormatMask;
             if (axis.MajorTickInterval > 0)
             {
+                // the axis runs from tick to tick over the data, labelled to two decimals unless a mask is set
                 zedAxis.Scale.MajorStep = axis.MajorTickInterval;
                 zedAxis.Scale.MajorStepAuto = false;
+                zedAxis.Scale.MinGrace = 0;
+                zedAxis.Scale.MaxGrace = 0;
+                if (string.IsNullOrEmpty(axis.LabelFormatMask))
+                    zedAxis.Scale.Format = "0.##";
             }
             zedAxis.MajorGrid.IsVisible = axis.GridLinesOn;
             zedAxis.MajorGrid.Color = axis.GridLineProperties.Color;
