@@ -67,10 +67,10 @@ namespace CANDEBeamResults
         private double[] dConvFac = new double[18];
 
         /// <summary>
-        /// These start in inches and are only changed after the load step dialog closes.
+        /// These start in the units of the settings and are set again after the load step dialog closes.
         /// </summary>
-        private double dDistanceConversion = 1.0;
-        private string sDistanceConversion = "(in)";
+        private double dDistanceConversion = CANDEBeamResults.Properties.Settings.Default.bUSUnits ? 1.0 : 25.4;
+        private string sDistanceConversion = CANDEBeamResults.Properties.Settings.Default.bUSUnits ? "(in)" : "(mm)";
         private int[] pipeOutNumber = new int[0];
 
         // Constructor
@@ -859,8 +859,10 @@ namespace CANDEBeamResults
 
         private void cmbBoxBeamGroup_TextChanged(object sender, EventArgs e)
         {
-            // The pipe view is redrawn for the new beam group before the chart is replotted.
+            // The pipe view is redrawn for the new beam group before the chart is replotted, and
+            // the effect list is rebuilt for the group's pipe material.
             ShowPipeMesh();
+            InitOutputTopics();
             PlotData();
         }
 
