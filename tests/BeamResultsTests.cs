@@ -14,6 +14,9 @@ public class BeamResultsTests : IDisposable
     private readonly string m_sDir = Path.Combine(Path.GetTempPath(), "beamres" + Guid.NewGuid().ToString("N"));
     private Form m_parent;
     private form_CANDEBeamResults m_form;
+    // messages the window showed (closed by m_guard, so that a failure cannot block the run)
+    private readonly StringBuilder m_sMessages = new StringBuilder();
+    private Timer m_guard;
 
     public BeamResultsTests()
     {
@@ -22,6 +25,8 @@ public class BeamResultsTests : IDisposable
 
     public void Dispose()
     {
+        if (m_guard != null)
+            m_guard.Dispose();
         if (m_parent != null)
             m_parent.Dispose();
         Directory.Delete(m_sDir, true);
@@ -75,6 +80,21 @@ public class BeamResultsTests : IDisposable
         SetSetting("ShowNodes", false);
         SetSetting("ShowPipeMesh", false);
         string sBeam = WriteBeamResults();
+        m_guard = new Timer();
+        m_guard.Interval = 200;
+        m_guard.Tick += delegate
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType().Name.Contains("MessageBox"))
+                {
+                    m_sMessages.Append(f.Text + ";");
+                    f.Close();
+                    return;
+                }
+            }
+        };
+        m_guard.Start();
         m_parent = new Form();
         m_parent.IsMdiContainer = true;
         m_parent.Show();
@@ -165,5 +185,27 @@ public class BeamResultsTests : IDisposable
         AssertSeries(1, new double[] { 0, 5, 11 }, new double[] { 21, 22, 23 });
         Assert.Equal("Bending moment(lb-in/in): Load Step 2", Chart.SeriesDrawingList.GetSeriesDrawing(1).SeriesName);
         Assert.False(Field<ToolStripComboBox>("cmbBoxConstIncr").Enabled);
+    }
+
+    [Fact]
+    public void PipeButtonWritesTheGroupsBeamMeshAndDocksTheMeshPlot()
+    {
+        Open(true);
+        Field<ToolStripComboBox>("cmbBoxConstIncr").SelectedIndex = 1;
+        Field<ToolStripButton>("toolStripButton2").PerformClick();
+        Application.DoEvents();
+
+        CANDE_XML_ClassLibrary.CMeshGeom geom = new CANDE_XML_ClassLibrary.CMeshGeom();
+        geom.ReadXMLMeshGeom(Path.Combine(m_sDir, "t_MeshBeam0_1Geom.xml"));
+        Assert.Equal(3, geom.m_listNodeCoord.Count);
+        Assert.Equal(2, geom.m_listElemConn.Count);
+        CANDE_XML_ClassLibrary.CNodeCoord last = (CANDE_XML_ClassLibrary.CNodeCoord)geom.m_listNodeCoord.GetByIndex(2);
+        Assert.Equal(3.0, last.GetXCoord());
+        Assert.Equal(10.0, last.GetYCoord());
+
+        SplitContainer split = Field<SplitContainer>("splitContainer2");
+        Assert.False(split.Panel2Collapsed);
+        Assert.IsType<CANDEGraphics.frmCANDEPlot>(split.Panel2.Controls[0]);
+        Assert.Equal("", m_sMessages.ToString());
     }
 }
