@@ -121,7 +121,7 @@ namespace cande1
             // 
             // SEH
             // 
-            this.SEH.HeaderText = "Soil Young's modulus (psi)";
+            this.SEH.HeaderText = "Soil secant modulus (psi)";
             this.SEH.Name = "SEH";
             this.SEH.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.SEH.Width = 130;

@@ -129,42 +129,42 @@ namespace cande1
             // 
             // NP1
             // 
-            this.NP1.HeaderText = "Node I";
+            this.NP1.HeaderText = "Connection 1";
             this.NP1.Name = "NP1";
             this.NP1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.NP1.Width = 55;
+            this.NP1.Width = 60;
             // 
             // NP2
             // 
-            this.NP2.HeaderText = "Node J";
+            this.NP2.HeaderText = "Connection 2";
             this.NP2.Name = "NP2";
             this.NP2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.NP2.Width = 55;
+            this.NP2.Width = 60;
             // 
             // NP3
             // 
-            this.NP3.HeaderText = "Node K";
+            this.NP3.HeaderText = "Connection 3";
             this.NP3.Name = "NP3";
             this.NP3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.NP3.Width = 55;
+            this.NP3.Width = 60;
             // 
             // NP4
             // 
-            this.NP4.HeaderText = "Node L";
+            this.NP4.HeaderText = "Connection 4";
             this.NP4.Name = "NP4";
             this.NP4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.NP4.Width = 55;
+            this.NP4.Width = 60;
             // 
             // NP5
             // 
-            this.NP5.HeaderText = "Material";
+            this.NP5.HeaderText = "Connection 5";
             this.NP5.Name = "NP5";
             this.NP5.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.NP5.Width = 60;
             // 
             // NP6
             // 
-            this.NP6.HeaderText = "Load step";
+            this.NP6.HeaderText = "Connection 6";
             this.NP6.Name = "NP6";
             this.NP6.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.NP6.Width = 60;

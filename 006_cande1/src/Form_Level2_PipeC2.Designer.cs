@@ -80,11 +80,11 @@ namespace cande1
             // label_PDIA
             // 
             this.label_PDIA.AutoSize = true;
-            this.label_PDIA.Location = new System.Drawing.Point(172, 86);
+            this.label_PDIA.Location = new System.Drawing.Point(155, 86);
             this.label_PDIA.Name = "label_PDIA";
-            this.label_PDIA.Size = new System.Drawing.Size(72, 13);
+            this.label_PDIA.Size = new System.Drawing.Size(89, 13);
             this.label_PDIA.TabIndex = 10;
-            this.label_PDIA.Text = "Pipe diameter";
+            this.label_PDIA.Text = "Diameter of pipe";
             // 
             // textBoxPDIA
             // 
@@ -105,11 +105,11 @@ namespace cande1
             // label_RDIA
             // 
             this.label_RDIA.AutoSize = true;
-            this.label_RDIA.Location = new System.Drawing.Point(138, 112);
+            this.label_RDIA.Location = new System.Drawing.Point(116, 112);
             this.label_RDIA.Name = "label_RDIA";
-            this.label_RDIA.Size = new System.Drawing.Size(106, 13);
+            this.label_RDIA.Size = new System.Drawing.Size(128, 13);
             this.label_RDIA.TabIndex = 12;
-            this.label_RDIA.Text = "Diameter of bedding";
+            this.label_RDIA.Text = "Diameter of mesh region";
             // 
             // textBoxRDIA
             // 
@@ -130,11 +130,11 @@ namespace cande1
             // label_HTCOVR
             // 
             this.label_HTCOVR.AutoSize = true;
-            this.label_HTCOVR.Location = new System.Drawing.Point(48, 138);
+            this.label_HTCOVR.Location = new System.Drawing.Point(37, 138);
             this.label_HTCOVR.Name = "label_HTCOVR";
-            this.label_HTCOVR.Size = new System.Drawing.Size(196, 13);
+            this.label_HTCOVR.Size = new System.Drawing.Size(207, 13);
             this.label_HTCOVR.TabIndex = 14;
-            this.label_HTCOVR.Text = "Height of fill above the pipe crown";
+            this.label_HTCOVR.Text = "Height of soil cover above pipe crown";
             // 
             // textBoxHTCOVR
             // 
@@ -155,11 +155,11 @@ namespace cande1
             // label_DENSTY
             // 
             this.label_DENSTY.AutoSize = true;
-            this.label_DENSTY.Location = new System.Drawing.Point(138, 164);
+            this.label_DENSTY.Location = new System.Drawing.Point(99, 164);
             this.label_DENSTY.Name = "label_DENSTY";
-            this.label_DENSTY.Size = new System.Drawing.Size(106, 13);
+            this.label_DENSTY.Size = new System.Drawing.Size(145, 13);
             this.label_DENSTY.TabIndex = 16;
-            this.label_DENSTY.Text = "Density of the soil";
+            this.label_DENSTY.Text = "Density of soil above mesh";
             // 
             // textBoxDENSTY
             // 

@@ -190,14 +190,14 @@ namespace cande1
             // 
             // IX7
             // 
-            this.IX7.HeaderText = "Element type";
+            this.IX7.HeaderText = "IX(7)";
             this.IX7.Name = "IX7";
             this.IX7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.IX7.Width = 60;
+            this.IX7.Width = 55;
             // 
             // INTRAL
             // 
-            this.INTRAL.HeaderText = "Gap control";
+            this.INTRAL.HeaderText = "Gap limit flag";
             this.INTRAL.Name = "INTRAL";
             this.INTRAL.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.INTRAL.Width = 60;
@@ -211,7 +211,7 @@ namespace cande1
             // 
             // INTERL
             // 
-            this.INTERL.HeaderText = "Interlayer";
+            this.INTERL.HeaderText = "Interlayer type";
             this.INTERL.Name = "INTERL";
             this.INTERL.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.INTERL.Width = 60;

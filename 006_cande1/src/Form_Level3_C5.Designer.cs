@@ -53,7 +53,7 @@ namespace cande1
             // 
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(338, 9);
+            this.label1.Location = new System.Drawing.Point(348, 9);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(93, 17);
             this.label1.TabIndex = 0;
@@ -63,7 +63,7 @@ namespace cande1
             // 
             this.label2.AutoSize = true;
             this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(299, 26);
+            this.label2.Location = new System.Drawing.Point(309, 26);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(172, 17);
             this.label2.TabIndex = 1;
@@ -116,7 +116,7 @@ namespace cande1
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.RowHeadersVisible = false;
             this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.dataGridView1.Size = new System.Drawing.Size(734, 370);
+            this.dataGridView1.Size = new System.Drawing.Size(754, 370);
             this.dataGridView1.TabIndex = 1;
             this.dataGridView1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView1_KeyDown);
             // 
@@ -204,23 +204,23 @@ namespace cande1
             // 
             // PJ
             // 
-            this.PJ.HeaderText = "Pressure at node";
+            this.PJ.HeaderText = "Pressure at first node (psi)";
             this.PJ.Name = "PJ";
             this.PJ.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.PJ.Width = 70;
+            this.PJ.Width = 80;
             // 
             // PK
             // 
-            this.PK.HeaderText = "Pressure at last node";
+            this.PK.HeaderText = "Pressure at last node (psi)";
             this.PK.Name = "PK";
             this.PK.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.PK.Width = 70;
+            this.PK.Width = 80;
             // 
             // Form_Level3_C5
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(770, 500);
+            this.ClientSize = new System.Drawing.Size(790, 500);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.btnCancel);

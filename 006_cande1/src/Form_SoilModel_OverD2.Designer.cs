@@ -114,7 +114,7 @@ namespace cande1
             // 
             // H
             // 
-            this.H.HeaderText = "Layer height (ft)";
+            this.H.HeaderText = "Layer height (in)";
             this.H.Name = "H";
             this.H.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.H.Width = 110;
