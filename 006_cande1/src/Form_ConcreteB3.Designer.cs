@@ -168,7 +168,7 @@ namespace cande1
             this.label_SLI.Name = "label_SLI";
             this.label_SLI.Size = new System.Drawing.Size(282, 20);
             this.label_SLI.TabIndex = 105;
-            this.label_SLI.Text = "Spacing of reinforcement in inner cage";
+            this.label_SLI.Text = "Spacing of inner reinforcement";
             this.label_SLI.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxSLI
@@ -193,7 +193,7 @@ namespace cande1
             this.label_SLO.Name = "label_SLO";
             this.label_SLO.Size = new System.Drawing.Size(282, 20);
             this.label_SLO.TabIndex = 106;
-            this.label_SLO.Text = "Spacing of reinforcement in outer cage";
+            this.label_SLO.Text = "Spacing of outer reinforcement";
             this.label_SLO.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxSLO
@@ -218,7 +218,7 @@ namespace cande1
             this.label_NI.Name = "label_NI";
             this.label_NI.Size = new System.Drawing.Size(282, 20);
             this.label_NI.TabIndex = 107;
-            this.label_NI.Text = "Number of layers in inner cage";
+            this.label_NI.Text = "Inner reinforcement count";
             this.label_NI.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxNI
@@ -234,7 +234,7 @@ namespace cande1
             this.label_NO.Name = "label_NO";
             this.label_NO.Size = new System.Drawing.Size(282, 20);
             this.label_NO.TabIndex = 108;
-            this.label_NO.Text = "Number of layers in outer cage";
+            this.label_NO.Text = "Outer reinforcement count";
             this.label_NO.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxNO
@@ -250,7 +250,7 @@ namespace cande1
             this.label_NC1.Name = "label_NC1";
             this.label_NC1.Size = new System.Drawing.Size(282, 20);
             this.label_NC1.TabIndex = 109;
-            this.label_NC1.Text = "Type of reinforcement";
+            this.label_NC1.Text = "Reinforcement control number";
             this.label_NC1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxNC1
@@ -266,7 +266,7 @@ namespace cande1
             this.label_NONLIN.Name = "label_NONLIN";
             this.label_NONLIN.Size = new System.Drawing.Size(282, 20);
             this.label_NONLIN.TabIndex = 110;
-            this.label_NONLIN.Text = "Concrete material model";
+            this.label_NONLIN.Text = "Material behavior";
             this.label_NONLIN.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxNONLIN

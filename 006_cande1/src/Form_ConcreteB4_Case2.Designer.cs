@@ -107,14 +107,14 @@ namespace cande1
             // 
             // TBI
             // 
-            this.TBI.HeaderText = "Cover to c.l. of cage 1 (in)";
+            this.TBI.HeaderText = "Concrete cover to c.l. of cage 1 (in)";
             this.TBI.Name = "TBI";
             this.TBI.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.TBI.Width = 80;
             // 
             // TBO
             // 
-            this.TBO.HeaderText = "Cover to c.l. of cage 2 (in)";
+            this.TBO.HeaderText = "Concrete cover to c.l. of cage 2 (in)";
             this.TBO.Name = "TBO";
             this.TBO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.TBO.Width = 80;

@@ -178,7 +178,7 @@ namespace cande1
             this.label_HH.Name = "label_HH";
             this.label_HH.Size = new System.Drawing.Size(282, 20);
             this.label_HH.TabIndex = 105;
-            this.label_HH.Text = "Horizontal haunch dimension";
+            this.label_HH.Text = "Horizontal haunch length";
             this.label_HH.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxHH
@@ -203,7 +203,7 @@ namespace cande1
             this.label_HV.Name = "label_HV";
             this.label_HV.Size = new System.Drawing.Size(282, 20);
             this.label_HV.TabIndex = 106;
-            this.label_HV.Text = "Vertical haunch dimension";
+            this.label_HV.Text = "Vertical haunch length";
             this.label_HV.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxHV

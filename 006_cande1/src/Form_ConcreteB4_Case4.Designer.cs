@@ -57,7 +57,7 @@ namespace cande1
             // 
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(166, 9);
+            this.label1.Location = new System.Drawing.Point(196, 9);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(167, 17);
             this.label1.TabIndex = 0;
@@ -67,7 +67,7 @@ namespace cande1
             // 
             this.label2.AutoSize = true;
             this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(24, 26);
+            this.label2.Location = new System.Drawing.Point(54, 26);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(452, 17);
             this.label2.TabIndex = 1;
@@ -77,14 +77,14 @@ namespace cande1
             // 
             this.label_PT.Location = new System.Drawing.Point(12, 72);
             this.label_PT.Name = "label_PT";
-            this.label_PT.Size = new System.Drawing.Size(312, 20);
+            this.label_PT.Size = new System.Drawing.Size(382, 20);
             this.label_PT.TabIndex = 101;
             this.label_PT.Text = "Concrete wall thickness";
             this.label_PT.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxPT
             // 
-            this.textBoxPT.Location = new System.Drawing.Point(330, 72);
+            this.textBoxPT.Location = new System.Drawing.Point(400, 72);
             this.textBoxPT.Name = "textBoxPT";
             this.textBoxPT.Size = new System.Drawing.Size(100, 20);
             this.textBoxPT.TabIndex = 1;
@@ -92,7 +92,7 @@ namespace cande1
             // label_PT_units
             // 
             this.label_PT_units.AutoSize = true;
-            this.label_PT_units.Location = new System.Drawing.Point(436, 76);
+            this.label_PT_units.Location = new System.Drawing.Point(506, 76);
             this.label_PT_units.Name = "label_PT_units";
             this.label_PT_units.Size = new System.Drawing.Size(16, 13);
             this.label_PT_units.TabIndex = 201;
@@ -102,14 +102,14 @@ namespace cande1
             // 
             this.label_PFS1.Location = new System.Drawing.Point(12, 98);
             this.label_PFS1.Name = "label_PFS1";
-            this.label_PFS1.Size = new System.Drawing.Size(312, 20);
+            this.label_PFS1.Size = new System.Drawing.Size(382, 20);
             this.label_PFS1.TabIndex = 102;
-            this.label_PFS1.Text = "Safety factor - steel tension yielding";
+            this.label_PFS1.Text = "Safety factor - steel yielding";
             this.label_PFS1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxPFS1
             // 
-            this.textBoxPFS1.Location = new System.Drawing.Point(330, 98);
+            this.textBoxPFS1.Location = new System.Drawing.Point(400, 98);
             this.textBoxPFS1.Name = "textBoxPFS1";
             this.textBoxPFS1.Size = new System.Drawing.Size(100, 20);
             this.textBoxPFS1.TabIndex = 2;
@@ -118,14 +118,14 @@ namespace cande1
             // 
             this.label_PFS2.Location = new System.Drawing.Point(12, 124);
             this.label_PFS2.Name = "label_PFS2";
-            this.label_PFS2.Size = new System.Drawing.Size(312, 20);
+            this.label_PFS2.Size = new System.Drawing.Size(382, 20);
             this.label_PFS2.TabIndex = 103;
-            this.label_PFS2.Text = "Safety factor - concrete crushing at outer fibers";
+            this.label_PFS2.Text = "Safety factor - concrete crushing";
             this.label_PFS2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxPFS2
             // 
-            this.textBoxPFS2.Location = new System.Drawing.Point(330, 124);
+            this.textBoxPFS2.Location = new System.Drawing.Point(400, 124);
             this.textBoxPFS2.Name = "textBoxPFS2";
             this.textBoxPFS2.Size = new System.Drawing.Size(100, 20);
             this.textBoxPFS2.TabIndex = 3;
@@ -134,14 +134,14 @@ namespace cande1
             // 
             this.label_PFS3.Location = new System.Drawing.Point(12, 150);
             this.label_PFS3.Name = "label_PFS3";
-            this.label_PFS3.Size = new System.Drawing.Size(312, 20);
+            this.label_PFS3.Size = new System.Drawing.Size(382, 20);
             this.label_PFS3.TabIndex = 104;
-            this.label_PFS3.Text = "Safety factor - concrete shear failure";
+            this.label_PFS3.Text = "Safety factor - concrete shear";
             this.label_PFS3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxPFS3
             // 
-            this.textBoxPFS3.Location = new System.Drawing.Point(330, 150);
+            this.textBoxPFS3.Location = new System.Drawing.Point(400, 150);
             this.textBoxPFS3.Name = "textBoxPFS3";
             this.textBoxPFS3.Size = new System.Drawing.Size(100, 20);
             this.textBoxPFS3.TabIndex = 4;
@@ -150,14 +150,14 @@ namespace cande1
             // 
             this.label_PFS4.Location = new System.Drawing.Point(12, 176);
             this.label_PFS4.Name = "label_PFS4";
-            this.label_PFS4.Size = new System.Drawing.Size(312, 20);
+            this.label_PFS4.Size = new System.Drawing.Size(382, 20);
             this.label_PFS4.TabIndex = 105;
-            this.label_PFS4.Text = "Safety factor - radial tension from curved rebar";
+            this.label_PFS4.Text = "Safety factor - radial tension";
             this.label_PFS4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxPFS4
             // 
-            this.textBoxPFS4.Location = new System.Drawing.Point(330, 176);
+            this.textBoxPFS4.Location = new System.Drawing.Point(400, 176);
             this.textBoxPFS4.Name = "textBoxPFS4";
             this.textBoxPFS4.Size = new System.Drawing.Size(100, 20);
             this.textBoxPFS4.TabIndex = 5;
@@ -166,14 +166,14 @@ namespace cande1
             // 
             this.label_ALCW.Location = new System.Drawing.Point(12, 202);
             this.label_ALCW.Name = "label_ALCW";
-            this.label_ALCW.Size = new System.Drawing.Size(312, 20);
+            this.label_ALCW.Size = new System.Drawing.Size(382, 20);
             this.label_ALCW.TabIndex = 106;
-            this.label_ALCW.Text = "Allowable crack width at service load";
+            this.label_ALCW.Text = "Compression wall reinforcement yield stress or FRC compressive stress";
             this.label_ALCW.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxALCW
             // 
-            this.textBoxALCW.Location = new System.Drawing.Point(330, 202);
+            this.textBoxALCW.Location = new System.Drawing.Point(400, 202);
             this.textBoxALCW.Name = "textBoxALCW";
             this.textBoxALCW.Size = new System.Drawing.Size(100, 20);
             this.textBoxALCW.TabIndex = 6;
@@ -181,24 +181,24 @@ namespace cande1
             // label_ALCW_units
             // 
             this.label_ALCW_units.AutoSize = true;
-            this.label_ALCW_units.Location = new System.Drawing.Point(436, 206);
+            this.label_ALCW_units.Location = new System.Drawing.Point(506, 206);
             this.label_ALCW_units.Name = "label_ALCW_units";
-            this.label_ALCW_units.Size = new System.Drawing.Size(16, 13);
+            this.label_ALCW_units.Size = new System.Drawing.Size(22, 13);
             this.label_ALCW_units.TabIndex = 206;
-            this.label_ALCW_units.Text = "in";
+            this.label_ALCW_units.Text = "psi";
             // 
             // label_TBI
             // 
             this.label_TBI.Location = new System.Drawing.Point(12, 228);
             this.label_TBI.Name = "label_TBI";
-            this.label_TBI.Size = new System.Drawing.Size(312, 20);
+            this.label_TBI.Size = new System.Drawing.Size(382, 20);
             this.label_TBI.TabIndex = 107;
             this.label_TBI.Text = "Concrete cover to c.l. of steel rebar cage";
             this.label_TBI.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxTBI
             // 
-            this.textBoxTBI.Location = new System.Drawing.Point(330, 228);
+            this.textBoxTBI.Location = new System.Drawing.Point(400, 228);
             this.textBoxTBI.Name = "textBoxTBI";
             this.textBoxTBI.Size = new System.Drawing.Size(100, 20);
             this.textBoxTBI.TabIndex = 7;
@@ -206,7 +206,7 @@ namespace cande1
             // label_TBI_units
             // 
             this.label_TBI_units.AutoSize = true;
-            this.label_TBI_units.Location = new System.Drawing.Point(436, 232);
+            this.label_TBI_units.Location = new System.Drawing.Point(506, 232);
             this.label_TBI_units.Name = "label_TBI_units";
             this.label_TBI_units.Size = new System.Drawing.Size(16, 13);
             this.label_TBI_units.TabIndex = 207;
@@ -216,14 +216,14 @@ namespace cande1
             // 
             this.label_SRATIO.Location = new System.Drawing.Point(12, 254);
             this.label_SRATIO.Name = "label_SRATIO";
-            this.label_SRATIO.Size = new System.Drawing.Size(312, 20);
+            this.label_SRATIO.Size = new System.Drawing.Size(382, 20);
             this.label_SRATIO.TabIndex = 108;
             this.label_SRATIO.Text = "Ratio of steel areas of outer-to-inner cages";
             this.label_SRATIO.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxSRATIO
             // 
-            this.textBoxSRATIO.Location = new System.Drawing.Point(330, 254);
+            this.textBoxSRATIO.Location = new System.Drawing.Point(400, 254);
             this.textBoxSRATIO.Name = "textBoxSRATIO";
             this.textBoxSRATIO.Size = new System.Drawing.Size(100, 20);
             this.textBoxSRATIO.TabIndex = 8;
@@ -255,7 +255,7 @@ namespace cande1
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(500, 416);
+            this.ClientSize = new System.Drawing.Size(560, 416);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnAccept);
             this.Controls.Add(this.textBoxSRATIO);

@@ -97,7 +97,7 @@ namespace cande1
             this.label_PA.Name = "label_PA";
             this.label_PA.Size = new System.Drawing.Size(282, 20);
             this.label_PA.TabIndex = 102;
-            this.label_PA.Text = "Wall area per unit length";
+            this.label_PA.Text = "Area of pipe wall / unit length";
             this.label_PA.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxPA
@@ -122,7 +122,7 @@ namespace cande1
             this.label_PI.Name = "label_PI";
             this.label_PI.Size = new System.Drawing.Size(282, 20);
             this.label_PI.TabIndex = 103;
-            this.label_PI.Text = "Moment of inertia per unit length";
+            this.label_PI.Text = "Moment of inertia of pipe wall / unit length";
             this.label_PI.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxPI
@@ -147,7 +147,7 @@ namespace cande1
             this.label_PC.Name = "label_PC";
             this.label_PC.Size = new System.Drawing.Size(282, 20);
             this.label_PC.TabIndex = 104;
-            this.label_PC.Text = "Distance from inside surface to centroid";
+            this.label_PC.Text = "Distance from neutral axis to outer fiber";
             this.label_PC.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxPC

@@ -84,21 +84,21 @@ namespace cande1
             // 
             // IDENT
             // 
-            this.IDENT.HeaderText = "Element identification";
+            this.IDENT.HeaderText = "Horizontal element identifier";
             this.IDENT.Name = "IDENT";
             this.IDENT.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.IDENT.Width = 80;
             // 
             // XLONG
             // 
-            this.XLONG.HeaderText = "Length of element (in)";
+            this.XLONG.HeaderText = "Length of horizontal element (in)";
             this.XLONG.Name = "XLONG";
             this.XLONG.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.XLONG.Width = 90;
             // 
             // THICK
             // 
-            this.THICK.HeaderText = "Thickness of element (in)";
+            this.THICK.HeaderText = "Thickness of horizontal element (in)";
             this.THICK.Name = "THICK";
             this.THICK.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.THICK.Width = 90;

@@ -87,7 +87,7 @@ namespace cande1
             this.label_PHI2.Name = "label_PHI2";
             this.label_PHI2.Size = new System.Drawing.Size(322, 20);
             this.label_PHI2.TabIndex = 102;
-            this.label_PHI2.Text = "Resistance factor for global buckling due to thrust";
+            this.label_PHI2.Text = "Resistance factor for global buckling";
             this.label_PHI2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxPHI2
@@ -103,7 +103,7 @@ namespace cande1
             this.label_PHI3.Name = "label_PHI3";
             this.label_PHI3.Size = new System.Drawing.Size(322, 20);
             this.label_PHI3.TabIndex = 103;
-            this.label_PHI3.Text = "Resistance factor for combined strain on outer surfaces";
+            this.label_PHI3.Text = "Resistance factor for combined strain limit";
             this.label_PHI3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxPHI3
@@ -119,7 +119,7 @@ namespace cande1
             this.label_ADISP.Name = "label_ADISP";
             this.label_ADISP.Size = new System.Drawing.Size(322, 20);
             this.label_ADISP.TabIndex = 104;
-            this.label_ADISP.Text = "Allowable percent deflection";
+            this.label_ADISP.Text = "Allowable percent deflection at service load";
             this.label_ADISP.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxADISP
@@ -144,7 +144,7 @@ namespace cande1
             this.label_TSTRN.Name = "label_TSTRN";
             this.label_TSTRN.Size = new System.Drawing.Size(322, 20);
             this.label_TSTRN.TabIndex = 105;
-            this.label_TSTRN.Text = "Allowable maximum tensile strain";
+            this.label_TSTRN.Text = "Allowable tensile strain at service load";
             this.label_TSTRN.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBoxTSTRN

@@ -80,14 +80,14 @@ namespace cande1
             // 
             // JLOC
             // 
-            this.JLOC.HeaderText = "Joint location (pipe node #)";
+            this.JLOC.HeaderText = "Location (pipe node) of joint";
             this.JLOC.Name = "JLOC";
             this.JLOC.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.JLOC.Width = 110;
             // 
             // SLOTLR
             // 
-            this.SLOTLR.HeaderText = "Slot travel length (in)";
+            this.SLOTLR.HeaderText = "Slot travel length of joint (in)";
             this.SLOTLR.Name = "SLOTLR";
             this.SLOTLR.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.SLOTLR.Width = 110;
