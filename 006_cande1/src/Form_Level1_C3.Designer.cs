@@ -119,14 +119,14 @@ namespace cande1
             this.INCRS.HeaderText = "Starting Load Step";
             this.INCRS.Name = "INCRS";
             this.INCRS.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.INCRS.Width = 80;
+            this.INCRS.Width = 110;
             // 
             // INCRL
             // 
             this.INCRL.HeaderText = "Last Load Step";
             this.INCRL.Name = "INCRL";
             this.INCRL.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.INCRL.Width = 80;
+            this.INCRL.Width = 100;
             // 
             // FACTOR
             // 
