@@ -72,7 +72,6 @@ public class CDEditorsTests : IDisposable
         Run(delegate
         {
             m_frmMain = new Form1();
-            m_frmMain.IsMdiContainer = true;
             m_frmMain.Show();
             m_frmInput = new Form_Input(m);
             m_frmInput.MdiParent = m_frmMain;
@@ -90,7 +89,8 @@ public class CDEditorsTests : IDisposable
         return m;
     }
 
-    // Runs an action; a modal box it raises is closed and its caption kept.
+    // Runs an action; a modal box it raises is closed and its caption kept (the main window's
+    // start-up splash is only closed).
     void Run(Action action)
     {
         Timer t = new Timer();
@@ -100,7 +100,7 @@ public class CDEditorsTests : IDisposable
             List<Form> forms = new List<Form>();
             foreach (Form f in Application.OpenForms) forms.Add(f);
             foreach (Form f in forms)
-                if (f.Modal) { m_listMessages.Add(f.Text); f.Close(); }
+                if (f.Modal) { if (!(f is Form_HelpAbout)) m_listMessages.Add(f.Text); f.Close(); }
         };
         t.Start();
         action();
