@@ -89,8 +89,9 @@ public class PlotTests
         Application.DoEvents();
     }
 
-    static int Count(Bitmap bm, Color c)
+    static int Count(CANDEGraphics.frmCANDEPlot frm, Color c)
     {
+        Bitmap bm = Get<Bitmap>(frm, "m_bm");
         int n = 0;
         for (int x = 0; x < bm.Width; x++)
             for (int y = 0; y < bm.Height; y++)
@@ -103,6 +104,17 @@ public class PlotTests
     {
         Point p = Get<CANDEPlotting.CANDEPlot>(frm, "m_plot").TransPointToLocal(x, y);
         return Get<Bitmap>(frm, "m_bm").GetPixel(p.X, p.Y);
+    }
+
+    // a line through a mesh point: its colour within a pixel of it
+    static bool LineAt(CANDEGraphics.frmCANDEPlot frm, float x, float y, Color c)
+    {
+        Point p = Get<CANDEPlotting.CANDEPlot>(frm, "m_plot").TransPointToLocal(x, y);
+        Bitmap bm = Get<Bitmap>(frm, "m_bm");
+        for (int i = -1; i <= 1; i++)
+            for (int j = -1; j <= 1; j++)
+                if (bm.GetPixel(p.X + i, p.Y + j).ToArgb() == c.ToArgb()) return true;
+        return false;
     }
 
     // as the main window opens it: an MDI child two thirds of the main window
@@ -126,11 +138,10 @@ public class PlotTests
         {
             CANDEGraphics.frmCANDEPlot frm = OpenInMainWindow(main, new CANDEGraphics.frmCANDEPlot(WriteGeom()));
             Assert.Equal("frmCANDEPlot", frm.Name);
-            Bitmap bm = Get<Bitmap>(frm, "m_bm");
 
             // mesh lines on the corner shared by both quads, beams in their colour, quads not filled
-            Assert.Equal(Color.Black.ToArgb(), At(frm, 10, 0).ToArgb());
-            Assert.True(Count(bm, Color.Lime) > 20);
+            Assert.True(LineAt(frm, 10, 0, Color.Black));
+            Assert.True(Count(frm, Color.Lime) > 20);
             Assert.Equal(Color.White.ToArgb(), At(frm, 5, 5).ToArgb());
 
             // material colours fill the quads (material 1: red)
@@ -138,26 +149,95 @@ public class PlotTests
             Assert.Equal(Color.Red.ToArgb(), At(frm, 5, 5).ToArgb());
             Click(frm, "toolStripButton_Material");
 
+            // node numbers (red) and element numbers (blue)
+            Click(frm, "toolStripButton_Nodes");
+            Click(frm, "toolStripButton_Elements");
+            Assert.True(Count(frm, Color.Red) > 20);
+            Assert.True(Count(frm, Color.Blue) > 20);
+            Click(frm, "toolStripButton_Nodes");
+            Click(frm, "toolStripButton_Elements");
+            Assert.Equal(0, Count(frm, Color.Blue));
+
             // boundary markers: node 1 fixed both ways is green
             Click(frm, "toolStripButton_Boundary");
-            Assert.True(Count(bm, Color.Green) > 5);
+            Assert.True(Count(frm, Color.Green) > 5);
             Click(frm, "toolStripButton_Boundary");
 
             // increment 1 has no triangle and no beams yet
             Get<ToolStripComboBox>(frm, "toolStripComboBox_LoadIncr").SelectedIndex = 0;
             Application.DoEvents();
-            Assert.Equal(0, Count(bm, Color.Lime));
-            Assert.NotEqual(Color.Black.ToArgb(), At(frm, 10, 15).ToArgb());
+            Assert.Equal(0, Count(frm, Color.Lime));
+            Assert.False(LineAt(frm, 10, 15, Color.Black));
 
             // zoom in about the centre enlarges the mesh, fit brings the whole mesh back
             CANDEPlotting.CANDEPlot plot = Get<CANDEPlotting.CANDEPlot>(frm, "m_plot");
             double dScale = plot.GetScale();
             Click(frm, "toolStripButton_ZoomIn");
             Assert.InRange(plot.GetScale(), dScale * 1.3, dScale * 1.4);
-            Assert.Equal(Color.Black.ToArgb(), At(frm, 10, 5).ToArgb());
+            Assert.True(LineAt(frm, 10, 5, Color.Black));
             Click(frm, "toolStripButton_FitArea");
             Assert.Equal(dScale, plot.GetScale(), 6);
-            Assert.Equal(Color.Black.ToArgb(), At(frm, 10, 0).ToArgb());
+            Assert.True(LineAt(frm, 10, 0, Color.Black));
+        }
+    }
+
+    [Fact]
+    public void ResultsColourTheDeformedMeshWithALegendAndCopyToTheClipboard()
+    {
+        using (Form main = new Form())
+        {
+            CANDEGraphics.frmCANDEPlot frm = OpenInMainWindow(main, new CANDEGraphics.frmCANDEPlot(WriteGeom(), WriteResults()));
+            PictureBox legend = Get<PictureBox>(frm, "pictureBox2");
+            Assert.False(legend.Visible);
+
+            // load step 2, result 1: quads 2 (lowest: blue) and 4 (middle: green), triangle 6 (red)
+            Click(frm, "toolStripButton_Results");
+            Assert.True(legend.Visible);
+            Assert.NotNull(legend.Image);
+            Assert.Equal(Color.Blue.ToArgb(), At(frm, 5, 5).ToArgb());
+            Assert.Equal(Color.Lime.ToArgb(), At(frm, 15, 5).ToArgb());
+            Assert.Equal(Color.Red.ToArgb(), At(frm, 7, 13).ToArgb());
+
+            // load step 1 has no triangle yet
+            Get<ToolStripComboBox>(frm, "toolStripComboBox_LoadIncr").SelectedIndex = 0;
+            Application.DoEvents();
+            Assert.Equal(Color.White.ToArgb(), At(frm, 7, 13).ToArgb());
+
+            // Edit > Copy (under Mono the image can be seen on the clipboard but not read back)
+            Clipboard.Clear();
+            Assert.False(Clipboard.ContainsImage());
+            frm.GetCopy();
+            Assert.True(Clipboard.ContainsImage());
+
+            Click(frm, "toolStripButton_Results");
+            Assert.False(legend.Visible);
+            Assert.Equal(Color.White.ToArgb(), At(frm, 5, 5).ToArgb());
+        }
+    }
+
+    [Fact]
+    public void DockedInAPanelAsTheGraphsWindowShowsIt()
+    {
+        using (Form host = new Form())
+        {
+            Panel panel = new Panel();
+            panel.Dock = DockStyle.Fill;
+            host.Controls.Add(panel);
+            host.Size = new Size(600, 500);
+            host.Show();
+
+            CANDEGraphics.frmCANDEPlot frm = new CANDEGraphics.frmCANDEPlot(WriteGeom());
+            frm.SetLoadIncrementComboBox(false);
+            frm.TopLevel = false;
+            panel.Controls.Add(frm);
+            frm.Dock = DockStyle.Fill;
+            frm.FormBorderStyle = FormBorderStyle.None;
+            frm.Show();
+            Application.DoEvents();
+
+            Assert.False(Get<ToolStripComboBox>(frm, "toolStripComboBox_LoadIncr").Visible);
+            Assert.True(LineAt(frm, 10, 0, Color.Black));
+            Assert.True(Count(frm, Color.Lime) > 20);
         }
     }
 }

@@ -84,6 +84,7 @@ namespace CANDEGraphics
             this.toolStripSeparator4,
             this.toolStripLabel_LoadIncr,
             this.toolStripComboBox_LoadIncr});
+            this.toolStrip1.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(792, 25);

@@ -143,7 +143,7 @@ namespace CANDEGraphics
         /// </summary>
         Bitmap GetPicture()
         {
-            if (!pictureBox2.Visible || pictureBox2.Image == null)
+            if (!(m_bResults && toolStripButton_Results.Checked) || pictureBox2.Image == null)
             {
                 return new Bitmap(m_bm);
             }
@@ -221,18 +221,19 @@ namespace CANDEGraphics
 
             m_plot.SetConstrIncr(toolStripComboBox_LoadIncr.SelectedIndex + 1);
 
-            if (m_bResults && toolStripButton_Results.Checked)
+            // the legend beside the plot while results are shown
+            bool bResultsOn = m_bResults && toolStripButton_Results.Checked;
+            pictureBox2.Visible = bResultsOn;
+            if (bResultsOn)
             {
                 m_gr.Clear(Color.White);
                 m_plot.SetOutIndex(toolStripComboBox_Results.SelectedIndex + 1, toolStripComboBox_Results.Text);
                 m_plot.UpdateMeshDeflections();
                 m_plot.DrawScale(pictureBox2, 0, 0);
-                pictureBox2.Visible = true;
             }
             else
             {
                 m_plot.UpdateMesh();
-                pictureBox2.Visible = false;
             }
 
             // kept to draw the zoom window rectangle over
