@@ -215,6 +215,25 @@ public class PlotTests
         }
     }
 
+    // the graphs window's pipe mesh: beams only, no boundary or soil sections
+    static string WritePipe()
+    {
+        Directory.CreateDirectory(Dir);
+        StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CANDEMeshGeom>\n");
+        sb.Append("   <Control>\n      <numNodes>7</numNodes>\n      <numElements>6</numElements>\n      <numSoilMaterials>0</numSoilMaterials>\n" +
+                  "      <numBoundCond>0</numBoundCond>\n      <numConstIncr>1</numConstIncr>\n      <LevelNum>3</LevelNum>\n      <Heading>Beam Group 1</Heading>\n   </Control>\n   <nodeData>\n");
+        for (int i = 0; i < 7; i++)
+            Rec(sb, "nodeCoord", "nodeNumber", i + 1, "nodeXCoord", 30 * Math.Cos(i * Math.PI / 6), "nodeYCoord", 30 * Math.Sin(i * Math.PI / 6));
+        sb.Append("   </nodeData>\n   <elementData>\n");
+        for (int i = 1; i <= 6; i++)
+            Rec(sb, "elemConn", "elemNumber", i, "elemNode1", i, "elemNode2", i + 1, "elemNode3", i + 1, "elemNode4", i + 1,
+                "elemMatNum", 1, "elemConstrIncr", 1, "elemType", "BEAM");
+        sb.Append("   </elementData>\n</CANDEMeshGeom>\n");
+        string s = Path.Combine(Dir, "t_BeamGeom.xml");
+        File.WriteAllText(s, sb.ToString());
+        return s;
+    }
+
     [Fact]
     public void DockedInAPanelAsTheGraphsWindowShowsIt()
     {
@@ -226,7 +245,7 @@ public class PlotTests
             host.Size = new Size(600, 500);
             host.Show();
 
-            CANDEGraphics.frmCANDEPlot frm = new CANDEGraphics.frmCANDEPlot(WriteGeom());
+            CANDEGraphics.frmCANDEPlot frm = new CANDEGraphics.frmCANDEPlot(WritePipe());
             frm.SetLoadIncrementComboBox(false);
             frm.TopLevel = false;
             panel.Controls.Add(frm);
@@ -236,8 +255,8 @@ public class PlotTests
             Application.DoEvents();
 
             Assert.False(Get<ToolStripComboBox>(frm, "toolStripComboBox_LoadIncr").Visible);
-            Assert.True(LineAt(frm, 10, 0, Color.Black));
-            Assert.True(Count(frm, Color.Lime) > 20);
+            Assert.True(LineAt(frm, 30, 0, Color.Lime));
+            Assert.True(LineAt(frm, 0, 30, Color.Lime));
         }
     }
 }

@@ -18,6 +18,7 @@ namespace CANDEGraphics
 
         bool m_bResults = false;     // a results file was loaded
         bool m_bLoaded = false;      // the first fit has been made
+        bool m_bFitted = false;      // the whole mesh is shown: a resize fits it again
         Point m_ptPan;               // last mouse point while panning
 
         // zoom factors for the zoom in and zoom out buttons (share of the picture kept)
@@ -170,6 +171,7 @@ namespace CANDEGraphics
         {
             NewBitmap();
             m_plot.fitArea();
+            m_bFitted = true;
             m_bLoaded = true;
             DrawPlot();
         }
@@ -246,6 +248,10 @@ namespace CANDEGraphics
             if (m_bLoaded && pictureBox1.Width > 0 && pictureBox1.Height > 0)
             {
                 NewBitmap();
+                if (m_bFitted)
+                {
+                    m_plot.fitArea();
+                }
                 DrawPlot();
             }
         }
@@ -254,6 +260,7 @@ namespace CANDEGraphics
         {
             m_plot.dInfo.SetPoint1(pictureBox1.Width / 2, pictureBox1.Height / 2);
             m_plot.Zoom(ZOOMIN, pictureBox1);
+            m_bFitted = false;
             DrawPlot();
         }
 
@@ -261,12 +268,14 @@ namespace CANDEGraphics
         {
             m_plot.dInfo.SetPoint1(pictureBox1.Width / 2, pictureBox1.Height / 2);
             m_plot.Zoom(ZOOMOUT, pictureBox1);
+            m_bFitted = false;
             DrawPlot();
         }
 
         private void toolStripButton_FitArea_Click(object sender, EventArgs e)
         {
             m_plot.fitArea();
+            m_bFitted = true;
             DrawPlot();
         }
 
@@ -326,6 +335,7 @@ namespace CANDEGraphics
                 if (m_plot.dInfo.GetWinAreaWidth() > 2 && m_plot.dInfo.GetWinAreaHeight() > 2)
                 {
                     m_plot.SetArea();
+                    m_bFitted = false;
                     toolStripButton_WindowArea.Checked = false;
                 }
                 DrawPlot();
@@ -346,6 +356,7 @@ namespace CANDEGraphics
             m_plot.SetXTrans((float)(m_plot.GetXtrans() + (pt.X - m_ptPan.X) / scale));
             m_plot.SetYTrans((float)(m_plot.GetYtrans() - (pt.Y - m_ptPan.Y) / scale));
             m_ptPan = pt;
+            m_bFitted = false;
             DrawPlot();
         }
 

@@ -414,7 +414,7 @@ namespace CANDEGraphics
             }
             catch
             {
-                MessageBox.Show("Invalid entry for 'Load Increment'. Setting to 0", "Invalid entry",
+                MessageBox.Show("Invalid entry for 'Load Increment'. Setting to 1", "Invalid entry",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Properties.Settings.Default.iLoadIncrementToIgnoreDefl = 1;
                 numericUpDown_LoadIncr.Value = 1;
