@@ -215,6 +215,47 @@ public class PlotTests
         }
     }
 
+    [Fact]
+    public void UserOptionsRedrawWithTheDialogsSettings()
+    {
+        using (Form main = new Form())
+        {
+            CANDEGraphics.frmCANDEPlot frm = OpenInMainWindow(main, new CANDEGraphics.frmCANDEPlot(WriteGeom()));
+            Assert.NotNull(Get<ToolStripButton>(frm, "toolStripButton_UserOptions").Image);
+            int nBlack = Count(frm, Color.Black);
+
+            // in the dialog: show material numbers, then Cancel (the choice stays for the session)
+            Timer t = new Timer();
+            t.Interval = 200;
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Name == "frmConstIncr" && f.Visible)
+                    {
+                        t.Stop();
+                        ((CheckBox)f.Controls.Find("checkBox_ShowMatNum", true)[0]).Checked = true;
+                        ((Button)f.Controls.Find("btnCancel", true)[0]).PerformClick();
+                        return;
+                    }
+                }
+            };
+            t.Start();
+            try
+            {
+                Click(frm, "toolStripButton_UserOptions");
+                Assert.True(Count(frm, Color.Black) > nBlack + 20);
+            }
+            finally
+            {
+                t.Stop();
+                Type st = typeof(CANDEGraphics.frmCANDEPlot).Assembly.GetType("CANDEPlotting.Properties.Settings");
+                object def = st.GetProperty("Default").GetValue(null, null);
+                st.GetProperty("ShowMaterialNumbers").SetValue(def, false, null);
+            }
+        }
+    }
+
     // the graphs window's pipe mesh: beams only, no boundary or soil sections
     static string WritePipe()
     {
