@@ -190,7 +190,6 @@ namespace CANDEGraphics
             }
             m_bm = new Bitmap(w, h);
             m_gr = Graphics.FromImage(m_bm);
-            m_plot.SetBitmap(m_bm);
             m_plot.SetGraphics(m_gr);
             pictureBox1.Image = m_bm;
         }
