@@ -18,6 +18,7 @@ namespace CANDEGraphics
 
         bool m_bResults = false;     // a results file was loaded
         bool m_bLoaded = false;      // the first fit has been made
+        bool m_bFitted = false;      // the whole mesh is shown: a resize fits it again
         Point m_ptPan;               // last mouse point while panning
 
         // zoom factors for the zoom in and zoom out buttons (share of the picture kept)
@@ -143,7 +144,7 @@ namespace CANDEGraphics
         /// </summary>
         Bitmap GetPicture()
         {
-            if (!pictureBox2.Visible || pictureBox2.Image == null)
+            if (!(m_bResults && toolStripButton_Results.Checked) || pictureBox2.Image == null)
             {
                 return new Bitmap(m_bm);
             }
@@ -170,6 +171,7 @@ namespace CANDEGraphics
         {
             NewBitmap();
             m_plot.fitArea();
+            m_bFitted = true;
             m_bLoaded = true;
             DrawPlot();
         }
@@ -188,7 +190,6 @@ namespace CANDEGraphics
             }
             m_bm = new Bitmap(w, h);
             m_gr = Graphics.FromImage(m_bm);
-            m_plot.SetBitmap(m_bm);
             m_plot.SetGraphics(m_gr);
             pictureBox1.Image = m_bm;
         }
@@ -221,18 +222,19 @@ namespace CANDEGraphics
 
             m_plot.SetConstrIncr(toolStripComboBox_LoadIncr.SelectedIndex + 1);
 
-            if (m_bResults && toolStripButton_Results.Checked)
+            // the legend beside the plot while results are shown
+            bool bResultsOn = m_bResults && toolStripButton_Results.Checked;
+            pictureBox2.Visible = bResultsOn;
+            if (bResultsOn)
             {
                 m_gr.Clear(Color.White);
                 m_plot.SetOutIndex(toolStripComboBox_Results.SelectedIndex + 1, toolStripComboBox_Results.Text);
                 m_plot.UpdateMeshDeflections();
                 m_plot.DrawScale(pictureBox2, 0, 0);
-                pictureBox2.Visible = true;
             }
             else
             {
                 m_plot.UpdateMesh();
-                pictureBox2.Visible = false;
             }
 
             // kept to draw the zoom window rectangle over
@@ -245,6 +247,10 @@ namespace CANDEGraphics
             if (m_bLoaded && pictureBox1.Width > 0 && pictureBox1.Height > 0)
             {
                 NewBitmap();
+                if (m_bFitted)
+                {
+                    m_plot.fitArea();
+                }
                 DrawPlot();
             }
         }
@@ -253,6 +259,7 @@ namespace CANDEGraphics
         {
             m_plot.dInfo.SetPoint1(pictureBox1.Width / 2, pictureBox1.Height / 2);
             m_plot.Zoom(ZOOMIN, pictureBox1);
+            m_bFitted = false;
             DrawPlot();
         }
 
@@ -260,12 +267,14 @@ namespace CANDEGraphics
         {
             m_plot.dInfo.SetPoint1(pictureBox1.Width / 2, pictureBox1.Height / 2);
             m_plot.Zoom(ZOOMOUT, pictureBox1);
+            m_bFitted = false;
             DrawPlot();
         }
 
         private void toolStripButton_FitArea_Click(object sender, EventArgs e)
         {
             m_plot.fitArea();
+            m_bFitted = true;
             DrawPlot();
         }
 
@@ -325,6 +334,7 @@ namespace CANDEGraphics
                 if (m_plot.dInfo.GetWinAreaWidth() > 2 && m_plot.dInfo.GetWinAreaHeight() > 2)
                 {
                     m_plot.SetArea();
+                    m_bFitted = false;
                     toolStripButton_WindowArea.Checked = false;
                 }
                 DrawPlot();
@@ -345,6 +355,7 @@ namespace CANDEGraphics
             m_plot.SetXTrans((float)(m_plot.GetXtrans() + (pt.X - m_ptPan.X) / scale));
             m_plot.SetYTrans((float)(m_plot.GetYtrans() - (pt.Y - m_ptPan.Y) / scale));
             m_ptPan = pt;
+            m_bFitted = false;
             DrawPlot();
         }
 
