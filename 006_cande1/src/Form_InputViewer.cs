@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -45,6 +44,7 @@ namespace CANDEInputViewer
 			this.splitContainer1.Orientation = Orientation.Horizontal;
 			this.splitContainer1.Panel1.Controls.Add(this.richTextBoxInput);
 			this.splitContainer1.Panel2.Controls.Add(this.textBoxHelp);
+			this.splitContainer1.Size = new Size(800, 450);
 			this.splitContainer1.SplitterDistance = 330;
 			//
 			// richTextBoxInput
@@ -120,8 +120,9 @@ namespace CANDEInputViewer
 		}
 
 		//
-		// GetFieldHelp - name and description of the field at a column of an input line, for
-		// every statement class whose line code is the one before "!!".
+		// GetFieldHelp - name and description of the field at a column of an input line. The line
+		// code before "!!" is the short name of the line's first field; the line's fields follow it
+		// in the definition up to the next field with a short name (a statement may have two lines).
 		//
 		private string GetFieldHelp(string sLine, int iColumn)
 		{
@@ -133,21 +134,17 @@ namespace CANDEInputViewer
 			int iDataColumn = iColumn - (iMarker + 2) + 1;
 
 			string sHelp = "";
-			ArrayList listFirstFields = new ArrayList();
-			m_cDataDef.GetInputFromShortName(sCode, ref listFirstFields);
-			foreach (CInputDefinition.InputParam firstField in listFirstFields)
+			bool bInLine = false;
+			foreach (CInputDefinition.InputParam field in m_cDataDef.m_InputData)
 			{
-				ArrayList listFields = new ArrayList();
-				m_cDataDef.GetInputDefintion(firstField.className, ref listFields);
-				foreach (CInputDefinition.InputParam field in listFields)
+				if (!String.IsNullOrEmpty(field.ShortInputName))
+					bInLine = (field.ShortInputName == sCode);
+				if (bInLine && iDataColumn >= field.inputColumnStart
+					&& iDataColumn < field.inputColumnStart + field.inputLength)
 				{
-					if (iDataColumn >= field.inputColumnStart
-						&& iDataColumn < field.inputColumnStart + field.inputLength)
-					{
-						sHelp += sCode + " " + field.CANDEVariableName + ": " + field.shortDescription
-							+ Environment.NewLine + field.longDescription + Environment.NewLine;
-						break;
-					}
+					sHelp = sCode + " " + field.CANDEVariableName + ": " + field.shortDescription
+						+ Environment.NewLine + field.longDescription + Environment.NewLine;
+					break;
 				}
 			}
 			return sHelp;

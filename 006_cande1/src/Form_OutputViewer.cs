@@ -51,6 +51,7 @@ namespace CANDEOutputViewer
 			this.splitContainer1.Name = "splitContainer1";
 			this.splitContainer1.Panel1.Controls.Add(this.treeViewContents);
 			this.splitContainer1.Panel2.Controls.Add(this.richTextBoxOutput);
+			this.splitContainer1.Size = new Size(800, 500);
 			this.splitContainer1.SplitterDistance = 220;
 			//
 			// treeViewContents
