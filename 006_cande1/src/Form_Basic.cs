@@ -402,6 +402,7 @@ namespace cande1
             }
             else
             {
+                m_bInputChanged = false;
                 if (btnAc != null)
                 {
                     m_toolTip.SetToolTip(btnAc, "");

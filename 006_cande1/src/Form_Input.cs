@@ -1772,8 +1772,8 @@ namespace cande1
         {
             if (treeView1.SelectedNode != null)
             {
-                treeView1.SelectedNode.ImageIndex = Form_Input.CON_TREEINDEX_BLANK;
-                treeView1.SelectedNode.SelectedImageIndex = Form_Input.CON_TREEINDEX_BLANK;
+                treeView1.SelectedNode.ImageIndex = Form_Input.CON_TREEINDEX_ACCEPTED;
+                treeView1.SelectedNode.SelectedImageIndex = Form_Input.CON_TREEINDEX_ACCEPTED;
                 // Refresh repaints the tree so the changed mark shows at once.
                 treeView1.Refresh();
             }
