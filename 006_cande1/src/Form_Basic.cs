@@ -77,7 +77,6 @@ namespace cande1
         {
             this.ClientSize = new Size(600, 400);
             this.FormBorderStyle = FormBorderStyle.None;
-            this.AutoScroll = true;
         }
 
         /// <summary>
