@@ -83,14 +83,14 @@ namespace cande1
             this.JLOC.HeaderText = "Location (pipe node) of joint";
             this.JLOC.Name = "JLOC";
             this.JLOC.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.JLOC.Width = 110;
+            this.JLOC.Width = 170;
             // 
             // SLOTLR
             // 
             this.SLOTLR.HeaderText = "Slot travel length of joint (in)";
             this.SLOTLR.Name = "SLOTLR";
             this.SLOTLR.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.SLOTLR.Width = 110;
+            this.SLOTLR.Width = 170;
             // 
             // label4
             // 
