@@ -77,7 +77,6 @@ namespace cande1
         {
             this.ClientSize = new Size(600, 400);
             this.FormBorderStyle = FormBorderStyle.None;
-            this.AutoScroll = true;
         }
 
         /// <summary>
@@ -402,6 +401,7 @@ namespace cande1
             }
             else
             {
+                m_bInputChanged = false;
                 if (btnAc != null)
                 {
                     m_toolTip.SetToolTip(btnAc, "");
