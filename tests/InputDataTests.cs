@@ -341,7 +341,8 @@ public class InputDataTests : IDisposable
         Assert.Equal(1, ((CSolutionLevel1_C1)m.m_cLevel_1_2.GetSolutionStatements()[1]).GetNINC());
     }
 
-    // Loads the file while a timer closes each message box the reader shows; gives their captions.
+    // Loads the file while a timer closes each message box the reader shows; gives their captions
+    // (forms other tests left open are not boxes and are passed over).
     static string Reported(string sFile, out CA1MasterControl m)
     {
         string sCaptions = "";
@@ -349,7 +350,7 @@ public class InputDataTests : IDisposable
         {
             timer.Interval = 100;
             timer.Tick += delegate {
-                foreach (Form f in new ArrayList(Application.OpenForms)) { sCaptions += f.Text + ";"; f.Close(); }
+                foreach (Form f in new ArrayList(Application.OpenForms)) if (f.Modal) { sCaptions += f.Text + ";"; f.Close(); }
             };
             timer.Start();
             m = new CA1MasterControl(sFile, Def);
