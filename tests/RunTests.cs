@@ -40,7 +40,9 @@ public class RunTests : IDisposable
     // folder of the process's program (under Mono: of its first command-line argument), so the main
     // window runs in a child process whose program is a small one written beside the input, which
     // calls Drive; the assemblies are found through MONO_PATH.
-    List<string> OpenAndRun(string sFile)
+    List<string> OpenAndRun(string sFile) { return InChild("Drive", sFile); }
+
+    List<string> InChild(string sMethod, string sFile)
     {
         string sBin = AppDomain.CurrentDomain.BaseDirectory;
         foreach (string sName in new[] { "CANDEInputDefinition.xml", "CANDEAnalysisShell.exe" })
@@ -52,7 +54,7 @@ public class RunTests : IDisposable
             typeof(void), new[] { typeof(string[]) });
         ILGenerator il = main.GetILGenerator();
         il.Emit(OpCodes.Ldarg_0);
-        il.Emit(OpCodes.Call, typeof(RunTests).GetMethod("Drive"));
+        il.Emit(OpCodes.Call, typeof(RunTests).GetMethod(sMethod));
         il.Emit(OpCodes.Ret);
         tb.CreateType();
         ab.SetEntryPoint(main);
@@ -97,6 +99,48 @@ public class RunTests : IDisposable
             .GetField("cANDE2007ToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frmMain);
         item.PerformClick();
         Console.WriteLine("> visible " + frmMain.Visible);
+    }
+
+    // In the child: the program's own start with the file on its command line; once the main
+    // window has loaded and shows, writes the input menus' statement tree and closes the window.
+    public static void Start(string[] args)
+    {
+        Timer t = new Timer();
+        t.Interval = 100;
+        t.Tick += delegate
+        {
+            List<Form> forms = new List<Form>();
+            foreach (Form f in Application.OpenForms) forms.Add(f);
+            foreach (Form f in forms)
+            {
+                if (f.Modal) f.Close();
+                Form1 frmMain = f as Form1;
+                if (frmMain == null || frmMain.Tag != null) continue;
+                frmMain.Tag = "watched";
+                frmMain.Shown += delegate
+                {
+                    foreach (Form child in frmMain.MdiChildren)
+                        if (child is Form_Input)
+                            foreach (TreeNode node in ((TreeView)child.Controls.Find("treeView1", true)[0]).Nodes)
+                            {
+                                Console.WriteLine("> " + node.Text);
+                                foreach (TreeNode sub in node.Nodes) Console.WriteLine("> " + sub.Text);
+                            }
+                    frmMain.BeginInvoke(new MethodInvoker(frmMain.Close));
+                };
+            }
+        };
+        t.Start();
+        typeof(Form1).Assembly.EntryPoint.Invoke(null, new object[] { args });
+    }
+
+    [Fact]
+    public void ProgramStartOpensTheFileOfTheCommandLine()
+    {
+        List<string> listTree = InChild("Start", Write(1500));
+        Assert.Equal(new[] { "Master Control - A", "Master Control 1", "Pipe Definition - B", "Pipe Definition 1",
+            "Solution Level Statements - C" }, listTree.GetRange(0, 5));
+        Assert.Contains("Fill Heights and Soil Properties (Level 1)", listTree);
     }
 
     [Fact]
