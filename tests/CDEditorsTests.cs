@@ -265,6 +265,21 @@ public class CDEditorsTests : IDisposable
     }
 
     [Fact]
+    public void Level3NodesPaddedToTheCountEndWithOneLimit()
+    {
+        // NPT is 4 but the file has three node lines: a fourth row is added and only it takes the L.
+        string[] lines = (string[])Level3.Clone();
+        lines[Array.IndexOf(lines, I(1, 1, 0, 3, 1, 3, 3, 1, 1, 0, 0))] = I(1, 1, 0, 3, 1, 4, 3, 1, 1, 0, 0);
+        Open(lines);
+        Form_Basic frm = Select("Node Input (Level 3)");
+        Assert.Equal(new[] { "-", "-", "-", "L" }, new[] { Row(frm, 0)[0], Row(frm, 1)[0], Row(frm, 2)[0], Row(frm, 3)[0] });
+        Accept(frm);
+        SortedList c3 = (SortedList)Reload().m_listMeshData_L3[3];
+        Assert.Equal(4, c3.Count);
+        Assert.Equal("L", ((CSolutionLevel3_C3)c3[4]).GetLIMIT().Trim());
+    }
+
+    [Fact]
     public void SoilIsotropicAndOverburdenParameters()
     {
         Open(Pipe);

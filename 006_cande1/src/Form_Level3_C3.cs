@@ -68,6 +68,8 @@ namespace cande1
                 {
                     //we had values - just not as many values
                     CANDE_InputData_ClassLibrary.CSolutionLevel3_C3 c_BoundaryNode = (CANDE_InputData_ClassLibrary.CSolutionLevel3_C3)listC3[listC3.Count];
+                    // The old last node is no longer the last: only the new last one keeps the "L".
+                    c_BoundaryNode.SetLIMIT(" ");
                     Form_Input parentForm = (Form_Input)this.ParentForm;
                     for (int row = listC3.Count; row < this.dataGridView1.RowCount; row++)
                     {
@@ -78,7 +80,7 @@ namespace cande1
                         c_BoundaryNode.SetKRELAD(0);
                         c_BoundaryNode.SetLGTYPE(0);
                         //1-limit last
-                        if (row == this.dataGridView1.RowCount - 1 || row == listC3.Count)
+                        if (row == this.dataGridView1.RowCount - 1)
                         {
                             c_BoundaryNode.SetLIMIT("L");
                         }
