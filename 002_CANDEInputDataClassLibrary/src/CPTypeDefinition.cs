@@ -816,7 +816,7 @@ namespace CANDE_InputData_ClassLibrary
 								{
 									CPTypeDef_PlasticB3b_A_Profile typeDef_PlasticB3b_A =
 										new CPTypeDef_PlasticB3b_A_Profile(m_cMasterCtrl);
-									typeDef_PlasticB3_A.m_listHorizElem.Add(i, typeDef_PlasticB3b_A);
+									typeDef_PlasticB3_A.m_listHorizElem.Add(i + 1, typeDef_PlasticB3b_A);
 									typeDef_PlasticB3b_A.WriteLine_B3b(writer);
 								}
 								else
