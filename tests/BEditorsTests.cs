@@ -186,6 +186,25 @@ public class BEditorsTests : IDisposable
     }
 
     [Fact]
+    public void PlasticProfileMoreHorizontalElements()
+    {
+        // Raising NHEL from 2 to 3 keeps the two B-3b lines and saves a third after them.
+        Open(Model("ANALYS", 0, "PLASTIC",
+            L("B-1.Plastic", S("PROFILE", 10) + S("HDPE", 10) + I(1, 0)),
+            L("B-2.Plastic", D(110000, 3000, 22000, 900, 0.4, 0.0000347)),
+            L("B-3.Plastic.Profile", D(2, 1.5, 60, 0.2, 4) + I(2, 1)),
+            L("B-3b.Plastic.Profile", I(1) + D(1.1, 0.21, 4)),
+            L("B-3b.Plastic.Profile", I(2) + D(1.2, 0.22, 0.43))));
+        Form_Basic frm = Select("Plastic Profile Element Properties (1)");
+        ((ComboBox)frm.Controls.Find("comboBoxNHEL", true)[0]).SelectedIndex = 3;
+        Accept(frm);
+        Assert.Empty(m_listMessages);
+        CPTypeDef_PlasticB3_A_Profile b3 = (CPTypeDef_PlasticB3_A_Profile)Reload().m_cLevel_1_2.GetPipeDef()[3];
+        Assert.Equal(3, b3.m_listHorizElem.Count);
+        Assert.Equal(0.43, ((CPTypeDef_PlasticB3b_A_Profile)b3.m_listHorizElem[2]).GetEDGEK());
+    }
+
+    [Fact]
     public void SteelDesignLrfdFactorsAndJoints()
     {
         // Without joints the B-3 line (key 4) is the third entry of the pipe definition.
