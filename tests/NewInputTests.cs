@@ -120,6 +120,23 @@ public class NewInputTests : IDisposable
     }
 
     [Fact]
+    public void Level2BoxAfterAnArchWritesNoInterfaceLines()
+    {
+        // One input object generating two files, as TestClass's batch does: the box has no
+        // interfaces, whatever the arch before it needed.
+        cCANDEInput ci = NewWizardInput();
+        ci.A1_List.iLevel = 2;
+        ci.A1_List.iNPCAN = 3;
+        string sFile;
+        Assert.True(Finish(ci, "arch.cid", out sFile));
+        ci.A1_List.iNPCAN = 2;
+        Assert.True(Finish(ci, "box.cid", out sFile));
+        CA1MasterControl m = Load(sFile);
+        Assert.Equal(3, ((SortedList)m.m_listSoilModelProp_L2_3[1]).Count);
+        Assert.DoesNotContain("Inter #", File.ReadAllText(sFile));
+    }
+
+    [Fact]
     public void Level3ImportedMeshWritesAFileThatLoads()
     {
         // The Level 3 page: the import dialog converts a plot file, ReadMeshFile takes its XML.

@@ -313,7 +313,9 @@ namespace CANDENewInput
 				}
 
 				// Interface Materials (2 request).
-				for(i = 0; i < Level2_3FE.iNXMATCommands; i++)
+				// None when the mesh has no interface materials (iNXMATCommands may be left from an
+				// earlier generation).
+				for(i = 0; Level2_3FE.iNXMAT > 0 && i < Level2_3FE.iNXMATCommands; i++)
 				{
 					cSoilModel_D1 = new CANDE_InputData_ClassLibrary.CSoilModel_D1(m_Master);
 					// The last interface D1 line carries "L" to close the D group.
