@@ -83,15 +83,21 @@ namespace cande1
 			this.ResumeLayout(false);
 		}
 
+		// The main window's title when first seen (the start-up splash): an opened input file
+		// later replaces that title with its prefix.
+		private static string s_sProgramName;
+
 		//
 		// GetProgramName - the title of the main (MDI) window
 		//
 		private static string GetProgramName()
 		{
+			if (s_sProgramName != null)
+				return s_sProgramName;
 			foreach (Form frm in Application.OpenForms)
 			{
 				if (frm.IsMdiContainer)
-					return frm.Text;
+					return s_sProgramName = frm.Text;
 			}
 			return Application.ProductName;
 		}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using cande1;
+using Xunit;
+
+// The main window (006 Form1) as a person uses it.
+public class MainWindowTests
+{
+    // Help > About names the program, not the input file whose prefix the main window's title
+    // shows once a file is opened.
+    [Fact]
+    public void AboutKeepsTheProgramNameAfterAFileIsOpened()
+    {
+        string sDir = Path.Combine(Path.GetTempPath(), "mainwin" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(sDir);
+        string sFile = Path.Combine(sDir, "pipe.cid");
+        File.WriteAllLines(sFile, new[] { "STOP" });
+
+        typeof(Form_HelpAbout).GetField("s_sProgramName", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        List<string> listAbout = new List<string>();
+        Timer t = new Timer();
+        t.Interval = 100;
+        t.Tick += delegate
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f.Modal)
+                {
+                    if (f is Form_HelpAbout) listAbout.Add(f.Controls.Find("labelName", true)[0].Text);
+                    f.Close();
+                    return;
+                }
+        };
+        t.Start();
+        Form1 frmMain = new Form1();
+        frmMain.Show();
+        string sStartTitle = frmMain.Text;
+        // File > Open as the menu does it; the title takes the prefix whether or not the data loads
+        typeof(Form1).GetMethod("OpenInputFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmMain, new object[] { sFile });
+        Assert.Equal(Path.Combine(sDir, "pipe"), frmMain.Text);
+        ((ToolStripMenuItem)typeof(Form1).GetField("aboutCANDEToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance)
+            .GetValue(frmMain)).PerformClick();
+        t.Stop();
+        frmMain.Close();
+        Directory.Delete(sDir, true);
+        Assert.Equal(new[] { sStartTitle, sStartTitle }, listAbout);
+    }
+}
