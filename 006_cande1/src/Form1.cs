@@ -1085,10 +1085,11 @@ namespace cande1
             bool bResult = true;
 			if (frmInput != null)
 			{
-				frmInput.WindowState = FormWindowState.Maximized;
 				// MdiParent is set before Show so the form opens inside the main window rather
-				// than as its own top-level window.
+				// than as its own top-level window, and before WindowState: maximized first, Mono
+				// lays the form out again and again and crashes when another child closes.
 				frmInput.MdiParent = this;
+				frmInput.WindowState = FormWindowState.Maximized;
 				frmInput.Text = "Input Commands: " + sFileName.ToString();
 				openBasicStripMenuItem.Enabled = true;
 				
