@@ -117,6 +117,8 @@ public class NewInputTests : IDisposable
         Assert.Equal(3, ((SortedList)data[3]).Count);
         Assert.IsType<CSoilModel_HardinD2_TRIA>(data[4]);
         Assert.Equal(6, ((CSoilModel_D1)d1[15]).GetITYP());
+        // The embankment's backpacking count starts at none, which the pipe mesh editor can show.
+        Assert.Equal(0, ((CSolutionLevel2_PipeC4)m.m_cLevel_1_2.GetSolutionStatements()[4]).GetNUMPEL());
     }
 
     [Fact]
