@@ -15,13 +15,11 @@ namespace cande1
         CSolutionLevel2_CX1 refLevel2CX1;
         SortedList listCX;
         SortedList listCX2;
-        CA1MasterControl m_refMasterA1;
 
         public Form_Level2_CX2(CA1MasterControl refMasterA1)
         {
             InitializeComponent();
 
-            m_refMasterA1 = refMasterA1;
             this.TopLevel = false;
             this.Dock = DockStyle.Fill;
 
@@ -44,27 +42,9 @@ namespace cande1
                     return;
                 }
 
-                // The table is made, trimmed or padded to NEWXY as CX-1 does when its counts are
-                // accepted, so grid row n and list key n + 1 are the same line.
-                int nIndex = listCX.IndexOfKey(2);
-                if (nIndex < 0)
-                {
-                    listCX.Add(2, new SortedList());
-                    nIndex = listCX.IndexOfKey(2);
-                }
-                listCX2 = (SortedList)listCX.GetByIndex(nIndex);
-                for (int i = listCX2.Count; i > refLevel2CX1.GetNEWXY(); i--)
-                {
-                    listCX2.Remove(i);
-                }
-                for (int i = listCX2.Count; i < refLevel2CX1.GetNEWXY(); i++)
-                {
-                    CSolutionLevel2_CX2 cx2Stmt = new CSolutionLevel2_CX2(m_refMasterA1, false);
-                    cx2Stmt.SetNP(1);
-                    cx2Stmt.SetXCOORD(0.0);
-                    cx2Stmt.SetYCOORD(0.0);
-                    listCX2.Add(i + 1, cx2Stmt);
-                }
+                // CX-1 keeps this table at NEWXY lines (the reader reads that many, and CX-1
+                // resizes it when its counts are accepted), so grid row n is list key n + 1.
+                listCX2 = (SortedList)listCX[2];
 
                 this.dataGridView1.RowCount = listCX2.Count;
                 this.SetControlForGrids("NP|XCOORD|YCOORD", this.dataGridView1);

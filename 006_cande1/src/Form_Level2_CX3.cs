@@ -15,7 +15,6 @@ namespace cande1
         CSolutionLevel2_CX1 refLevel2CX1;
         SortedList listCX;
         SortedList listCX3;
-        CA1MasterControl m_refMasterA1;
 
         public event EventHandler NotifyParentFormToUpdateTree;
 
@@ -23,7 +22,6 @@ namespace cande1
         {
             InitializeComponent();
 
-            m_refMasterA1 = refMasterA1;
             this.TopLevel = false;
             this.Dock = DockStyle.Fill;
 
@@ -46,31 +44,9 @@ namespace cande1
                     return;
                 }
 
-                // The table is made, trimmed or padded to NEWEL as CX-1 does when its counts are
-                // accepted, so grid row n and list key n + 1 are the same line.
-                int nIndex = listCX.IndexOfKey(3);
-                if (nIndex < 0)
-                {
-                    listCX.Add(3, new SortedList());
-                    nIndex = listCX.IndexOfKey(3);
-                }
-                listCX3 = (SortedList)listCX.GetByIndex(nIndex);
-                for (int i = listCX3.Count; i > refLevel2CX1.GetNEWEL(); i--)
-                {
-                    listCX3.Remove(i);
-                }
-                for (int i = listCX3.Count; i < refLevel2CX1.GetNEWEL(); i++)
-                {
-                    CSolutionLevel2_CX3 cx3Stmt = new CSolutionLevel2_CX3(m_refMasterA1, false);
-                    cx3Stmt.SetNE(1);
-                    cx3Stmt.SetNP1(1);
-                    cx3Stmt.SetNP2(2);
-                    cx3Stmt.SetNP3(3);
-                    cx3Stmt.SetNP4(4);
-                    cx3Stmt.SetNP5(5);
-                    cx3Stmt.SetNP6(6);
-                    listCX3.Add(i + 1, cx3Stmt);
-                }
+                // CX-1 keeps this table at NEWEL lines (the reader reads that many, and CX-1
+                // resizes it when its counts are accepted), so grid row n is list key n + 1.
+                listCX3 = (SortedList)listCX[3];
 
                 this.dataGridView1.RowCount = listCX3.Count;
                 this.SetControlForGrids("NE|NP(1)|NP(2)|NP(3)|NP(4)|NP(5)|NP(6)", this.dataGridView1);

@@ -15,13 +15,11 @@ namespace cande1
         CSolutionLevel2_CX1 refLevel2CX1;
         SortedList listCX;
         SortedList listCX4;
-        CA1MasterControl m_refMasterA1;
 
         public Form_Level2_CX4(CA1MasterControl refMasterA1)
         {
             InitializeComponent();
 
-            m_refMasterA1 = refMasterA1;
             this.TopLevel = false;
             this.Dock = DockStyle.Fill;
 
@@ -44,30 +42,9 @@ namespace cande1
                     return;
                 }
 
-                // The table is made, trimmed or padded to NEWBD as CX-1 does when its counts are
-                // accepted, so grid row n and list key n + 1 are the same line.
-                int nIndex = listCX.IndexOfKey(4);
-                if (nIndex < 0)
-                {
-                    listCX.Add(4, new SortedList());
-                    nIndex = listCX.IndexOfKey(4);
-                }
-                listCX4 = (SortedList)listCX.GetByIndex(nIndex);
-                for (int i = listCX4.Count; i > refLevel2CX1.GetNEWBD(); i--)
-                {
-                    listCX4.Remove(i);
-                }
-                for (int i = listCX4.Count; i < refLevel2CX1.GetNEWBD(); i++)
-                {
-                    CSolutionLevel2_CX4 cx4Stmt = new CSolutionLevel2_CX4(m_refMasterA1, false);
-                    cx4Stmt.SetNU(1);
-                    cx4Stmt.SetIFLAG1(0);
-                    cx4Stmt.SetBV1(0.0);
-                    cx4Stmt.SetIFLAG2(0);
-                    cx4Stmt.SetBV2(0.0);
-                    cx4Stmt.SetIA(1);
-                    listCX4.Add(i + 1, cx4Stmt);
-                }
+                // CX-1 keeps this table at NEWBD lines (the reader reads that many, and CX-1
+                // resizes it when its counts are accepted), so grid row n is list key n + 1.
+                listCX4 = (SortedList)listCX[4];
 
                 this.dataGridView1.RowCount = listCX4.Count;
                 this.SetControlForGrids("NU|IFLAG(1)|BV(1)|IFLAG(2)|BV(2)|BV(3)|IA", this.dataGridView1);
