@@ -129,6 +129,25 @@ public class ImportTests
         Assert.True(File.Exists(sFile + ".log"));
     }
 
+    // A line shorter than one field, such as the closing ENDDATA, is cut into blank fields: it
+    // does not repeat the FORCE card before it.
+    [Fact]
+    public void ShortLineDoesNotRepeatTheCardBeforeIt()
+    {
+        string sFile = Path.Combine(TempDir(), "enddata.bdf");
+        File.WriteAllLines(sFile, new string[] {
+            Card("GRID", 1, "", "0.0", "0.0"), Card("GRID", 2, "", "1.0", "0.0"), Card("GRID", 3, "", "0.0", "1.0"),
+            Card("CTRIA3", 1, 1, 1, 2, 3), Card("PSHELL", 1),
+            Card("FORCE", 1, 3, 0, "2.5", "0.0", "-4.0"), "ENDDATA" });
+        string sXml;
+        Assert.True(Convert(sFile, "radioButtonNASTRAN", out sXml));
+
+        CMeshGeom g = new CMeshGeom();
+        Assert.True(g.ReadXMLMeshGeom(sXml));
+        Assert.Equal(1, g.m_cCtrl.GetNumBoundCond());
+        Assert.Equal(-10.0, Bound(g, 0).GetBoundYForce());
+    }
+
     [Fact]
     public void BadCardIsReportedAsFailed()
     {

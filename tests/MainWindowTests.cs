@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using cande1;
+using CANDE_InputData_ClassLibrary;
 using Xunit;
 
 // The main window (006 Form1) as a person uses it.
@@ -46,5 +47,35 @@ public class MainWindowTests
         frmMain.Close();
         Directory.Delete(sDir, true);
         Assert.Equal(new[] { sStartTitle, sStartTitle }, listAbout);
+    }
+
+    // The toolbar's Save button does what File > Save does: nothing with no input open, and
+    // with the input menus open it writes the file.
+    [Fact]
+    public void SaveButtonFollowsFileSave()
+    {
+        string sDir = Path.Combine(Path.GetTempPath(), "mainwin" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(sDir);
+        string sFile = Path.Combine(sDir, "pipe.cid");
+        File.WriteAllText(sFile, "ANALYS        1    0    1Save test\r\nALUMINUM  \r\n" +
+            "  10000000      0.33     24000       100      0.12              2    0\r\n      0.05      0.01       0.1\r\n" +
+            "        60       120    1    0\r\n        10       120       0.5\r\nSTOP\r\n");
+        string sDef = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CANDEInputDefinition.xml");
+        CA1MasterControl cMaster = new CA1MasterControl(sFile, sDef);
+        Assert.True(cMaster.LoadInputData());
+        File.Delete(sFile);
+
+        Form1 frmMain = new Form1();
+        frmMain.Show();
+        ToolStripButton btnSave = (ToolStripButton)typeof(Form1).GetField("toolStripButton3", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frmMain);
+        btnSave.PerformClick();
+        Form_Input frmInput = new Form_Input(cMaster);
+        frmInput.MdiParent = frmMain;
+        frmInput.Show();
+        Application.DoEvents();
+        btnSave.PerformClick();
+        frmMain.Close();
+        Assert.True(File.Exists(sFile));
+        Directory.Delete(sDir, true);
     }
 }

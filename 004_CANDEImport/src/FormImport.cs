@@ -417,12 +417,11 @@ namespace CANDEImport
                     {
                         // Fixed-format bulk data has ten 8-character fields, with field i in
                         // columns i*8 to i*8+7. Field numbers in the messages below are 1-based,
-                        // so "field 4" is sData[3]. Substring throws at the first field that runs
-                        // past the end of the line, and the empty catch ends slicing there instead
-                        // of failing the read.
+                        // so "field 4" is sData[3]. The line is padded to 80 columns first, so a
+                        // field past the end of a short line is blank, not the previous line's.
                         for (i = 0; i < 10; i++)
                         {
-                            sData[i] = sLine.Substring(i * 8, 8).Trim();
+                            sData[i] = sLine.PadRight(80).Substring(i * 8, 8).Trim();
                         }
                     }
                     catch

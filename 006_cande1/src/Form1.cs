@@ -764,7 +764,7 @@ namespace cande1
             this.toolStripButton3.Size = new System.Drawing.Size(23, 22);
             this.toolStripButton3.Text = "toolStripButton3";
             this.toolStripButton3.ToolTipText = "Save the current CANDE input document";
-            this.toolStripButton3.Click += new System.EventHandler(this.saveToolStripMenuItem_Click);
+            this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
             // 
             // toolStripSeparator1
             // 
@@ -1768,6 +1768,14 @@ namespace cande1
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             openfToolStripMenuItem.PerformClick();
+        }
+
+        private void toolStripButton3_Click(object sender, EventArgs e)
+        {
+            // The menu states are set as a click on the menu strip sets them, so that the button
+            // does nothing while File > Save is disabled.
+            SetMenus();
+            saveToolStripMenuItem.PerformClick();
         }
 
         private void outputGeneratorToolStripMenuItem_Click(object sender, EventArgs e)
