@@ -18,7 +18,7 @@ public class FormBasicTests : IDisposable
     private CA1MasterControl m_cMaster;
     private string m_sLastBox;
 
-    private const string ALUM =
+    internal const string ALUM =
         "ANALYS        1    0    1Aluminum test\n" +
         "ALUMINUM  \n" +
         "  10000000      0.33     24000       100      0.12              2    0\n" +

@@ -57,9 +57,7 @@ public class MainWindowTests
         string sDir = Path.Combine(Path.GetTempPath(), "mainwin" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(sDir);
         string sFile = Path.Combine(sDir, "pipe.cid");
-        File.WriteAllText(sFile, "ANALYS        1    0    1Save test\r\nALUMINUM  \r\n" +
-            "  10000000      0.33     24000       100      0.12              2    0\r\n      0.05      0.01       0.1\r\n" +
-            "        60       120    1    0\r\n        10       120       0.5\r\nSTOP\r\n");
+        File.WriteAllText(sFile, FormBasicTests.ALUM.Replace("\n", Environment.NewLine));
         string sDef = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CANDEInputDefinition.xml");
         CA1MasterControl cMaster = new CA1MasterControl(sFile, sDef);
         Assert.True(cMaster.LoadInputData());

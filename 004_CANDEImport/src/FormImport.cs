@@ -413,19 +413,13 @@ namespace CANDEImport
                     iLineNum++;
                     sError = "Reading Line";
                     int i;
-                    try
+                    // Fixed-format bulk data has ten 8-character fields, with field i in
+                    // columns i*8 to i*8+7. Field numbers in the messages below are 1-based,
+                    // so "field 4" is sData[3]. The line is padded to 80 columns first, so a
+                    // field past the end of a short line is blank, not the previous line's.
+                    for (i = 0; i < 10; i++)
                     {
-                        // Fixed-format bulk data has ten 8-character fields, with field i in
-                        // columns i*8 to i*8+7. Field numbers in the messages below are 1-based,
-                        // so "field 4" is sData[3]. The line is padded to 80 columns first, so a
-                        // field past the end of a short line is blank, not the previous line's.
-                        for (i = 0; i < 10; i++)
-                        {
-                            sData[i] = sLine.PadRight(80).Substring(i * 8, 8).Trim();
-                        }
-                    }
-                    catch
-                    {
+                        sData[i] = sLine.PadRight(80).Substring(i * 8, 8).Trim();
                     }
                     // Card names match regardless of case.
                     sData[0] = sData[0].ToUpper();
