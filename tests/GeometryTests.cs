@@ -52,11 +52,11 @@ public class GeometryTests
         Assert.True(g.PolygonArea(Square(false), ref dArea));
         Assert.Equal(8.0, dArea, 9);
 
-        // the centroid is right for vertices running clockwise (y up), mirrored for the other way
+        // the centroid is right whichever way the vertices run
         Assert.True(g.PolygonCG(Square(true), ref cg));
         Assert.Equal(3.0, cg.x, 9); Assert.Equal(2.0, cg.y, 9);
         Assert.True(g.PolygonCG(Square(false), ref cg));
-        Assert.Equal(-3.0, cg.x, 9); Assert.Equal(-2.0, cg.y, 9);
+        Assert.Equal(3.0, cg.x, 9); Assert.Equal(2.0, cg.y, 9);
 
         // inside, outside, and the half-open edges (bottom/left in, top/right out)
         foreach (bool bCw in new bool[] { true, false })

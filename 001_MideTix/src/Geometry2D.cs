@@ -524,10 +524,11 @@ public class Geometry2D
 			// Half-chord length by Pythagoras. Example: radius 5, perpendicular distance 3 gives 4
 			// on each side of the foot.
 			double dCall = Math.Sqrt(dRadius * dRadius - dCalcLen * dCalcLen);
-			// pt4 is always taken toward pt1 and pt5 toward pt2, so the line must not be a single
-			// point.
-			pt4 = Line(pt, pt1, dCall);
-			pt5 = Line(pt, pt2, dCall);
+			// pt4 is taken from the foot in the pt2-to-pt1 direction and pt5 in the pt1-to-pt2
+			// direction, so the line must not be a single point.
+			double dLen = Distance(pt1, pt2);
+			pt4 = new DPoint2D(pt.x - (pt2.x - pt1.x) / dLen * dCall, pt.y - (pt2.y - pt1.y) / dLen * dCall);
+			pt5 = new DPoint2D(pt.x + (pt2.x - pt1.x) / dLen * dCall, pt.y + (pt2.y - pt1.y) / dLen * dCall);
 			bRetVal = true;
 			
 			}//else
@@ -606,20 +607,22 @@ public class Geometry2D
 		Cg.x = Cg.y = dA = 0.0;			
 		if(!PolygonArea(v, ref dA))
 			return false;
-		// Centroid sums are signed, but dA is the absolute area, so the vertex winding decides the
-		// sign of the result before the final negation.
+		// Centroid sums are signed, but dA is the absolute area, so the divisor takes its sign from
+		// the vertex winding to cancel the final negation.
+		double dSigned = 0.0;
 		for (int i = 0; i < nv; i++)
 			{
 			j = (i + 1) % nv;
 			ptA = (DPoint2D)v[i];			// Coord.of ith point
 			ptB = (DPoint2D)v[j];			// Coord.of (i+1)th point
+			dSigned += (ptA.x * ptB.y - ptB.x * ptA.y);
 			Cg.x = Cg.x + (ptA.x + ptB.x) *  (ptA.x * ptB.y - ptB.x * ptA.y);
 			Cg.y = Cg.y + (ptA.y + ptB.y) *  (ptA.x * ptB.y - ptB.x * ptA.y);
 			}
-		dA *= 6;
+		dA *= dSigned < 0 ? 6 : -6;
 		Cg.x /= dA;
-		// The sign is flipped here, so only one winding direction gives the true centroid; the
-		// other gives its negative.
+		// The sign is flipped here, and the divisor sign above makes both windings give the true
+		// centroid.
 		Cg.x = -Cg.x;							// Because of y axes, here in C#
 		Cg.y /= dA;
 		Cg.y = -Cg.y;							// Because of y axes, here in C#
