@@ -67,18 +67,18 @@ namespace CANDE_XML_ClassLibrary
 					else if(reader.Name == "boundXForce")
 					{
 						stmp = reader.ReadString();
-						// Force and angle parsing uses the current culture's decimal separator.
-						SetBoundXForce(System.Convert.ToDouble(stmp));
+						// Force and angle parsing uses the invariant culture's decimal separator.
+						SetBoundXForce(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 					}
 					else if(reader.Name == "boundYForce")
 					{
 						stmp = reader.ReadString();
-						SetBoundYForce(System.Convert.ToDouble(stmp));
+						SetBoundYForce(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 					}
 					else if(reader.Name == "boundRotAngle")
 					{
 						stmp = reader.ReadString();
-						SetBoundRotAngle(System.Convert.ToDouble(stmp));
+						SetBoundRotAngle(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 					}
 				}// end IsStartElement
 
