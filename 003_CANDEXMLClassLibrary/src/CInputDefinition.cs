@@ -45,6 +45,7 @@ namespace CANDE_XML_ClassLibrary
 
                             // Walks the children until the closing "Data" tag; MoveToContent skips
                             // whitespace and comments so the name test sees an element.
+                            if (!reader.IsEmptyElement)
                             while (reader.MoveToContent() != XmlNodeType.EndElement || reader.Name != "Data")
                             {
                                 // Tag matching is case-sensitive, so "lowerlimitUS_W" and
