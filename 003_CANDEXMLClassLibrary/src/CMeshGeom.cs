@@ -400,9 +400,6 @@ namespace CANDE_XML_ClassLibrary
 						} // while beamResults
 					}// endif beamResults
 				}	
-				 // An extra Read each outer pass, so the node after each element-level read is
-				 // skipped.
-				 reader.Read();
 			} // endwhile reading
 			reader.Close();
 			return true;
