@@ -22,7 +22,7 @@ namespace CANDE_XML_ClassLibrary
 
         /// <summary>
         /// Relies on the fixed order st1BEAM, st1TRIA, st1QUAD, st1INTF. Each list gathers text
-        /// until the next group's start tag appears, and the INTF list stops at st6INTF or at the
+        /// until the next group's start tag or the closing tag appears, and the INTF list stops at st6INTF or at the
         /// closing tag.
         /// </summary>
         public bool ReadXML(XmlTextReader reader)
@@ -40,7 +40,7 @@ namespace CANDE_XML_ClassLibrary
                 { 
                     m_listBEAMOutDesc = new ArrayList();
                    
-                    while (!reader.IsStartElement("st1TRIA"))
+                    while (!reader.IsStartElement("st1TRIA") && !AtOutputDescEnd(reader))
                     {
                         // Each pass stores the trimmed text of the current node, which can be
                         // empty when the reader is on whitespace or an end tag.
@@ -57,7 +57,7 @@ namespace CANDE_XML_ClassLibrary
                     {
                         m_listTRIAOutDesc = new ArrayList();
 
-                        while (!reader.IsStartElement("st1QUAD"))
+                        while (!reader.IsStartElement("st1QUAD") && !AtOutputDescEnd(reader))
                         {
                             sRead = reader.ReadString();
                             sRead = sRead.TrimStart(); // remove any blanks at the beginning of the string
@@ -72,7 +72,7 @@ namespace CANDE_XML_ClassLibrary
                         {
                             m_listQUADOutDesc = new ArrayList();
 
-                            while (!reader.IsStartElement("st1INTF"))
+                            while (!reader.IsStartElement("st1INTF") && !AtOutputDescEnd(reader))
                             {
                                 sRead = reader.ReadString();
                                 sRead = sRead.TrimStart(); // remove any blanks at the beginning of the string
@@ -111,13 +111,19 @@ namespace CANDE_XML_ClassLibrary
                 
                 }
 
-                reader.Read();
+                if (!AtOutputDescEnd(reader))
+                    reader.Read();
 
             }  // end while
 
 
             
             return true;
+        }
+
+        private static bool AtOutputDescEnd(XmlTextReader reader)
+        {
+            return reader.NodeType == XmlNodeType.EndElement && reader.Name == "elemOutputDesc";
         }
 
 	}
