@@ -43,12 +43,12 @@ namespace CANDE_XML_ClassLibrary
 					else if(reader.Name == "nodeXCoord")
 					{
 						stmp = reader.ReadString();
-						SetXCoord(System.Convert.ToDouble(stmp));
+						SetXCoord(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 					}
 					else if(reader.Name == "nodeYCoord")
 					{
 						stmp = reader.ReadString();
-						SetYCoord(System.Convert.ToDouble(stmp));
+						SetYCoord(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 					}
 				} // end IsStartElement
 
