@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Globalization;
 
 namespace CANDE_XML_ClassLibrary
 {
@@ -24,13 +25,13 @@ namespace CANDE_XML_ClassLibrary
                 if (reader.IsStartElement("nodeXDisp")) 
                 {
                     sRead = reader.ReadString();
-                    this.SetNodeXDisp(Convert.ToDouble(sRead));
+                    this.SetNodeXDisp(Convert.ToDouble(sRead, CultureInfo.InvariantCulture));
                 }
                 else // variable name - name of the variable
                     if (reader.IsStartElement("nodeYDisp"))
                 {
                     sRead = reader.ReadString();
-                    this.SetNodeYDisp(Convert.ToDouble(sRead));
+                    this.SetNodeYDisp(Convert.ToDouble(sRead, CultureInfo.InvariantCulture));
                 }
 
                 reader.Read();
