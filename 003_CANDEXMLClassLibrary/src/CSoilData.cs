@@ -51,7 +51,7 @@ namespace CANDE_XML_ClassLibrary
 					else if(reader.Name.Equals("density"))
 					{
 						s = reader.ReadString();
-						SetDensity( Convert.ToDouble(s) );
+						SetDensity( Convert.ToDouble(s, System.Globalization.CultureInfo.InvariantCulture) );
 					}
 					else if(reader.Name.Equals("matName"))
 					{
