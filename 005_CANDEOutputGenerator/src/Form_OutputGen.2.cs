@@ -453,9 +453,9 @@ namespace CANDEOutputGenerator
 									}
 									if( checkBox_SteelWallYield.Checked == true )
 									{
-										// The yield fraction uses the pressure unit and
-										// conversion, like the stress columns.
-										cOt.NODSteelInfOutTable[ k, i ].AddColumn( "Fraction of Wall Yielded", formatString, cOt.sUnitsPSI, cOt.dConvPSI, 10, COutputColumn.ValueType.DOUBLE );
+										// The yield fraction has no unit and a conversion factor
+										// of 1, so it prints as computed.
+										cOt.NODSteelInfOutTable[ k, i ].AddColumn( "Fraction of Wall Yielded", formatString, "", 1, 10, COutputColumn.ValueType.DOUBLE );
 									}
 									if( checkBox_SteelPA.Checked == true )
 									{
