@@ -88,7 +88,7 @@ namespace CANDEOutputGenerator
                                         cOt.NODPlasticInfOutTable[i, j].AddColumn( ( "Shear Stress" ), sDF, cOt.sUnitsPSI, cOt.dConvPSI, 10, CANDEOutputClass.COutputColumn.ValueType.Double );
 
                                     if ( checkBox_PlasticWallYield.Checked )
-                                        cOt.NODPlasticInfOutTable[i, j].AddColumn( ( "Fraction of Wall Yielded" ), sDF, cOt.sUnitsPSI, cOt.dConvPSI, 10, CANDEOutputClass.COutputColumn.ValueType.Double );
+                                        cOt.NODPlasticInfOutTable[i, j].AddColumn( ( "Fraction of Wall Yielded" ), sDF, "", 1.0, 10, CANDEOutputClass.COutputColumn.ValueType.Double );
 
                                     if ( checkBox_PlasticPA.Checked )
                                     {
@@ -229,7 +229,7 @@ namespace CANDEOutputGenerator
                                         cOt.NODAlumInfOutTable[i, j].AddColumn( ( "Shear Stress" ), sDF, cOt.sUnitsPSI, cOt.dConvPSI, 10, CANDEOutputClass.COutputColumn.ValueType.Double );
 
                                     if ( checkBox_AlumWallYield.Checked )
-                                        cOt.NODAlumInfOutTable[i, j].AddColumn( ( "Fraction of Wall Yielded" ), sDF, cOt.sUnitsPSI, cOt.dConvPSI, 10, CANDEOutputClass.COutputColumn.ValueType.Double );
+                                        cOt.NODAlumInfOutTable[i, j].AddColumn( ( "Fraction of Wall Yielded" ), sDF, "", 1.0, 10, CANDEOutputClass.COutputColumn.ValueType.Double );
 
                                     if ( checkBox_AlumPA.Checked )
                                     {
