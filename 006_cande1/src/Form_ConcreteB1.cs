@@ -332,9 +332,9 @@ namespace cande1
                 this.SetControl(strGroup, radioBoxesLess, radioBoxesLess);
                 // Only NSHEAR values 1, 2 and 3 map to a radio button; any other value selects
                 // none.
-                if (refConcreteB1.GetNSHEAR() == 1) radioPipesArches.Select();
-                else if (refConcreteB1.GetNSHEAR() == 2) radioBoxesGr.Select();
-                else if (refConcreteB1.GetNSHEAR() == 3) radioBoxesLess.Select();
+                if (refConcreteB1.GetNSHEAR() == 1) radioPipesArches.Checked = true;
+                else if (refConcreteB1.GetNSHEAR() == 2) radioBoxesGr.Checked = true;
+                else if (refConcreteB1.GetNSHEAR() == 3) radioBoxesLess.Checked = true;
 
                 // Cleared after the controls are filled, so the loaded values are not counted as
                 // user edits.
