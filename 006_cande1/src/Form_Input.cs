@@ -1653,8 +1653,17 @@ namespace cande1
         public void SaveInputAs( string sNewFile)
         {
             // The new name is set first because SaveInputData takes no path argument.
+            string sOldFile = refMasterA1.GetFileName();
             refMasterA1.SetFileName(sNewFile);
-            refMasterA1.SaveInputData();
+            if (refMasterA1.SaveInputData() != true)
+            {
+                refMasterA1.SetFileName(sOldFile);
+                string sErrMsg = "Error saving input file: " + Environment.NewLine;
+                sErrMsg += "Make sure CANDE input file is not being used by another process." + Environment.NewLine;
+                sErrMsg += "Input file not saved";
+
+                MessageBox.Show(sErrMsg, "Error saving input", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
 
