@@ -55,11 +55,11 @@ namespace cande1
                 // An ISLIP other than 0 or 1 leaves both radios unselected.
                 if (refLevel1C1.GetISLIP() == 0)
                 {
-                    this.radioFullyBonded.Select();
+                    this.radioFullyBonded.Checked = true;
                 }
                 else if (refLevel1C1.GetISLIP() == 1)
                 {
-                    this.radioFrictionless.Select();
+                    this.radioFrictionless.Checked = true;
                 }
                 // Cleared after filling the controls, so the loaded values count as unchanged.
                 m_bInputChanged = false;
