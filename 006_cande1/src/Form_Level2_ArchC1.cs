@@ -251,15 +251,15 @@ namespace cande1
                 // Embankment. A word matching none of the three selects no button here.
                 if (String.Compare(refLevel2ArchC1.GetWORD().Trim(), "EMBA", true) == 0)
                 {
-                    radioEmbankment.Select();
+                    radioEmbankment.Checked = true;
                 }
                 else if (String.Compare(refLevel2ArchC1.GetWORD().Trim(), "TREN", true) == 0)
                 {
-                    radioTrench.Select();
+                    radioTrench.Checked = true;
                 }
                 else if (String.Compare(refLevel2ArchC1.GetWORD().Trim(), "HOMO", true) == 0)
                 {
-                    radioHomogenous.Select();
+                    radioHomogenous.Checked = true;
                 }
 
                 strTitle = "TITLE";
