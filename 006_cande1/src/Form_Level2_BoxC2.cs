@@ -545,10 +545,10 @@ namespace cande1
                 SetControl(defname, radioPlusIfc, radioPlusIfc);
                 // IWRT runs 0 to 3 in the order Minimal, Standard, Plus Duncan, Plus interface.
                 // Any other stored value leaves no radio selected.
-                if (refLevel2BoxC2.GetIWRT() == 0) radioMinimal.Select();
-                else if (refLevel2BoxC2.GetIWRT() == 1) radioStandard.Select();
-                else if (refLevel2BoxC2.GetIWRT() == 2) radioPlusDuncan.Select();
-                else if (refLevel2BoxC2.GetIWRT() == 3) radioPlusIfc.Select();
+                if (refLevel2BoxC2.GetIWRT() == 0) radioMinimal.Checked = true;
+                else if (refLevel2BoxC2.GetIWRT() == 1) radioStandard.Checked = true;
+                else if (refLevel2BoxC2.GetIWRT() == 2) radioPlusDuncan.Checked = true;
+                else if (refLevel2BoxC2.GetIWRT() == 3) radioPlusIfc.Checked = true;
 
                 defname = "MGENPR";
                 SetControl(defname, groupBox_MGENPR, groupBox_MGENPR);
@@ -557,10 +557,10 @@ namespace cande1
                 SetControl(defname, radioCreatedData, radioCreatedData);
                 SetControl(defname, radioMaximum, radioMaximum);
                 // MGENPR starts at 1, not 0: 1 Control, 2 Mirror, 3 Created data, 4 Maximum.
-                if (refLevel2BoxC2.GetMGENPR() == 1) radioControl.Select();
-                else if (refLevel2BoxC2.GetMGENPR() == 2) radioMirror.Select();
-                else if (refLevel2BoxC2.GetMGENPR() == 3) radioCreatedData.Select();
-                else if (refLevel2BoxC2.GetMGENPR() == 4) radioMaximum.Select();
+                if (refLevel2BoxC2.GetMGENPR() == 1) radioControl.Checked = true;
+                else if (refLevel2BoxC2.GetMGENPR() == 2) radioMirror.Checked = true;
+                else if (refLevel2BoxC2.GetMGENPR() == 3) radioCreatedData.Checked = true;
+                else if (refLevel2BoxC2.GetMGENPR() == 4) radioMaximum.Checked = true;
 
                 defname = "R1";
                 textBoxR1.Text = refLevel2BoxC2.GetR1().ToString();
