@@ -119,10 +119,12 @@ namespace cande1
                 this.SetControl(inputName, this.label_TITLE, this.textBoxTITLE, dummyLabel);
                 inputName = "WORD2";
                 this.SetControl(inputName, this.checkBoxWORD2, this.checkBoxWORD2);
-                // Only a trimmed, case-insensitive "MOD" checks the box. Any other value leaves
-                // the box as it already is.
+                // Only a trimmed, case-insensitive "MOD" checks the box. Any other value clears
+                // the box.
                 if (String.Compare(this.refLevel2PipeC1.GetWORD2().Trim(), "MOD", true) == 0)
                     this.checkBoxWORD2.Checked = true;
+                else
+                    this.checkBoxWORD2.Checked = false;
 
                 m_bInputChanged = false;
             }
