@@ -86,11 +86,11 @@ namespace cande1
                 // back. Any other value selects neither button.
                 if (this.refPlasticB1.GetLOADT() == 1)
                 {
-                    this.radioShortTerm.Select();
+                    this.radioShortTerm.Checked = true;
                 }
                 else if (this.refPlasticB1.GetLOADT() == 2)
                 {
-                    this.radioLongTerm.Select();
+                    this.radioLongTerm.Checked = true;
                 }
                 tagControl = "IBUCK";
                 SetControl(tagControl, groupBox_IBUCK, groupBox_IBUCK);
