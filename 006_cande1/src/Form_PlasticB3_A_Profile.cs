@@ -403,6 +403,10 @@ namespace cande1
 				{
 					checkBoxLOCALB.Checked = true;
 				}
+				else
+				{
+					checkBoxLOCALB.Checked = false;
+				}
 
 
 				// Cleared only after every control is filled, so loading the stored values does
