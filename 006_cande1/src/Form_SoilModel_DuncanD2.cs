@@ -83,11 +83,11 @@ namespace cande1
                 // was.
                 if (refDuncanD2.GetIBULK() == 0)
                 {
-                    radioDuncan.Select();
+                    radioDuncan.Checked = true;
                 }
                 else if (refDuncanD2.GetIBULK() == 1)
                 {
-                    radioDuncanSelig.Select();
+                    radioDuncanSelig.Checked = true;
                 }
 
                 m_bInputChanged = false;
