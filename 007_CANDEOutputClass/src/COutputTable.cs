@@ -49,8 +49,8 @@ namespace CANDEOutputClass
             Delimiters[0] = ' ';
             string[] Words;
             // Splits on single spaces only; words fill the heading rows bottom up so the last word
-            // always lands on row 3. More than four words, or doubled spaces, leave every heading
-            // row null.
+            // always lands on row 3. With more than four words, the leading extra words share
+            // row 0.
             Words = sHeading.Split(Delimiters);
 
             if (Words.Length == 1)
@@ -74,12 +74,12 @@ namespace CANDEOutputClass
                 ColOut.sColHeader[2] = Words[1];
                 ColOut.sColHeader[3] = Words[2];
             }
-            else if (Words.Length == 4)
+            else
             {
-                ColOut.sColHeader[0] = Words[0];
-                ColOut.sColHeader[1] = Words[1];
-                ColOut.sColHeader[2] = Words[2];
-                ColOut.sColHeader[3] = Words[3];
+                ColOut.sColHeader[0] = string.Join(" ", Words, 0, Words.Length - 3);
+                ColOut.sColHeader[1] = Words[Words.Length - 3];
+                ColOut.sColHeader[2] = Words[Words.Length - 2];
+                ColOut.sColHeader[3] = Words[Words.Length - 1];
             }
 
 
