@@ -77,9 +77,10 @@ namespace CANDENewInput
 
             // Basic is offered only in ANALYS mode.
             radioBasic.Enabled = (m_ci.A1_List.sXMODE == "ANALYS");
-            if (radioBasic.Enabled == false)
+            if (radioBasic.Enabled == false && radioBasic.Checked)
             {
                 radioBasic.Checked = false;
+                radioAluminum.Checked = true;
             }
 
             // If the shape code is not recognised, Standard stays checked as set in the designer.
