@@ -141,6 +141,7 @@ namespace CANDENewInput
                                 m_swStreamToWrite.Close();
                                 File.Delete(sFileNameAndPath);
                             }
+                            m_swStreamToWrite.Close();
 
                         }
                     }
@@ -305,6 +306,7 @@ namespace CANDENewInput
                                         m_swStreamToWrite.Close();
                                         File.Delete(sFileNameAndPath);
                                     }
+                                    m_swStreamToWrite.Close();
                                 }
                             }
                         }
