@@ -92,7 +92,7 @@ namespace CANDEGraphics
             else if ((Value >= m_iIncrement[2]) && (Value <= m_maxValue))
             {
                 Red = 255;
-                Green = (int)(255 - 255 * ((Value - m_iIncrement[2]) / range));
+                Green = (range == 0) ? 0 : (int)(255 - 255 * ((Value - m_iIncrement[2]) / range));
                 Blue = 0;
             }
             else if (Value > m_maxValue)
