@@ -138,8 +138,11 @@ namespace CANDEGraphics
                 // chosen with any of them.
                 DialogResult result = colorDialog1.ShowDialog();
                 
-                btnElemTextColor.BackColor = colorDialog1.Color;
-                Properties.Settings.Default.ElementTextColor = colorDialog1.Color;
+                if (result == DialogResult.OK)
+                {
+                    btnElemTextColor.BackColor = colorDialog1.Color;
+                    Properties.Settings.Default.ElementTextColor = colorDialog1.Color;
+                }
              }
             catch
             {
