@@ -169,6 +169,7 @@ namespace CANDEPlotting
             PointF[] elemconn;
             int n1, n2, n3, n4;
 
+            m_elemcon1.Clear();
             for ( int ie = 0; ie != m_meshinfo.nElements; ie++ )
             {
 
@@ -230,6 +231,7 @@ namespace CANDEPlotting
                 Matrix mx = GetTransform();
                 Matrix mxsav;
                 mxsav = GetTransform();
+                mxSave = mxsav;
 
                 CANDE_XML_ClassLibrary.CElemConn ecl= new CANDE_XML_ClassLibrary.CElemConn();
                 m_pathWhole = new GraphicsPath();  //clear the entire path
@@ -1024,12 +1026,12 @@ namespace CANDEPlotting
         public void UpdateMeshNochange()
         {
             Matrix mx = new Matrix();
-            // mx becomes the same Matrix object as mxSave, not a copy. Invert, Scale and Translate
-            // therefore change mxSave too, and each call compounds on the last result.
-            mx = mxSave;
+            // mx is a copy of mxSave. It undoes the previous transform and then applies the
+            // current one, and mxSave is then updated to the current transform.
+            mx = mxSave.Clone();
             mx.Invert();
-            mx.Scale(m_fScale, m_fScale);
-            mx.Translate(m_fXtrans, -m_pb.Height/m_fScale + m_fYtrans);
+            mx.Multiply(GetTransform(), MatrixOrder.Append);
+            mxSave = GetTransform();
 
             
             m_pathWhole = new GraphicsPath();  //clear the entire path
