@@ -73,103 +73,103 @@ namespace CANDE_XML_ClassLibrary
 
 				{
 					stmp = reader.ReadString();
-					SetXCoord(System.Convert.ToDouble(stmp));
+					SetXCoord(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("yCoord"))
 				{
 					stmp = reader.ReadString();
-					SetYCoord(System.Convert.ToDouble(stmp));
+					SetYCoord(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("xDisp"))
 
 				{
 					stmp = reader.ReadString();
-					SetXDisp(System.Convert.ToDouble(stmp));
+					SetXDisp(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("yDisp"))
 				{
 					stmp = reader.ReadString();
-					SetYDisp(System.Convert.ToDouble(stmp));
+					SetYDisp(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("bendingMoment"))
 				{
 					stmp = reader.ReadString();
-					SetBendMoment(System.Convert.ToDouble(stmp));
+					SetBendMoment(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("thrustForce"))
 				{
 					stmp = reader.ReadString();
-					SetThrustForce(System.Convert.ToDouble(stmp));
+					SetThrustForce(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("shearForce"))
 				{
 					stmp = reader.ReadString();
-					SetShearForce(System.Convert.ToDouble(stmp));
+					SetShearForce(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("normalPressure"))
 				{
 					stmp = reader.ReadString();
-					SetNormPres(System.Convert.ToDouble(stmp));
+					SetNormPres(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("tangPressure"))
 				{
 					stmp = reader.ReadString();
-					SetTangPres(System.Convert.ToDouble(stmp));
+					SetTangPres(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("result10"))
 				{
 					stmp = reader.ReadString();
-					SetRes10(System.Convert.ToDouble(stmp));
+					SetRes10(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("result11"))
 				{
 					stmp = reader.ReadString();
-					SetRes11(System.Convert.ToDouble(stmp));
+					SetRes11(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("result12"))
 				{
 					stmp = reader.ReadString();
-					SetRes12(System.Convert.ToDouble(stmp));
+					SetRes12(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("result13"))
 				{
 					stmp = reader.ReadString();
-					SetRes13(System.Convert.ToDouble(stmp));
+					SetRes13(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("result14"))
 				{
 					stmp = reader.ReadString();
-					SetRes14(System.Convert.ToDouble(stmp));
+					SetRes14(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("result15"))
 				{
 					stmp = reader.ReadString();
-					SetRes15(System.Convert.ToDouble(stmp));
+					SetRes15(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("result16"))
 				{
 					stmp = reader.ReadString();
-					SetRes16(System.Convert.ToDouble(stmp));
+					SetRes16(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("result17"))
 				{
 					stmp = reader.ReadString();
-					SetRes17(System.Convert.ToDouble(stmp));
+					SetRes17(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("result18"))
 				{
 					stmp = reader.ReadString();
-					SetRes18(System.Convert.ToDouble(stmp));
+					SetRes18(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("momentIncrement"))
 				{
 					stmp = reader.ReadString();
-					SetMomIncr(System.Convert.ToDouble(stmp));
+					SetMomIncr(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("thrustIncrement"))
 				{
 					stmp = reader.ReadString();
-					SetThrustIncr(System.Convert.ToDouble(stmp));
+					SetThrustIncr(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				// Advances past the end tag left by ReadString or past an unrecognised node.
 				reader.Read();

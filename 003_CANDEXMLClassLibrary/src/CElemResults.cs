@@ -38,32 +38,32 @@ namespace CANDE_XML_ClassLibrary
 				else if(reader.IsStartElement("st1"))
 				{
 					stmp = reader.ReadString();
-					SetSt1(System.Convert.ToDouble(stmp));
+					SetSt1(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("st2"))
 				{
 					stmp = reader.ReadString();
-					SetSt2(System.Convert.ToDouble(stmp));
+					SetSt2(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("st3"))
 				{
 					stmp = reader.ReadString();
-					SetSt3(System.Convert.ToDouble(stmp));
+					SetSt3(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("st4"))
 				{
 					stmp = reader.ReadString();
-					SetSt4(System.Convert.ToDouble(stmp));
+					SetSt4(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("st5"))
 				{
 					stmp = reader.ReadString();
-					SetSt5(System.Convert.ToDouble(stmp));
+					SetSt5(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				else if(reader.IsStartElement("st6"))
 				{
 					stmp = reader.ReadString();
-					SetSt6(System.Convert.ToDouble(stmp));
+					SetSt6(System.Convert.ToDouble(stmp, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				// Steps past the end tag left by ReadString, or past any unrecognised node, so the
 				// loop always advances.

@@ -49,19 +49,19 @@ namespace CANDE_XML_ClassLibrary
                         if (reader.Name == "angle")
                     {
                         sRead = reader.ReadString();
-                        this.SetAngle(Convert.ToDouble(sRead));
+                        this.SetAngle(Convert.ToDouble(sRead, System.Globalization.CultureInfo.InvariantCulture));
                     }
                     else // coeffFriction - coefficient of friction
                         if (reader.Name == "coeffFriction")
                     {
                         sRead = reader.ReadString();
-                        this.SetCoeffFriction(Convert.ToDouble(sRead));
+                        this.SetCoeffFriction(Convert.ToDouble(sRead, System.Globalization.CultureInfo.InvariantCulture));
                     }
                     else // tensileForce - tensile force
                         if (reader.Name == "tensileForce")
                     {
                         sRead = reader.ReadString();
-                        this.SetTensileForce(Convert.ToDouble(sRead));
+                        this.SetTensileForce(Convert.ToDouble(sRead, System.Globalization.CultureInfo.InvariantCulture));
                     }
                 }						
                 reader.Read();
