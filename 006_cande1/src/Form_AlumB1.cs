@@ -428,11 +428,11 @@ namespace cande1
                     // A stored code outside these values selects no button here.
                     if (this.refAlumB1.GetNONLIN() == 1)
                     {
-                        this.radioLinear.Select();
+                        this.radioLinear.Checked = true;
                     }
                     else if (this.refAlumB1.GetNONLIN() == 2)
                     {
-                        this.radioBilinear.Select();
+                        this.radioBilinear.Checked = true;
                     }
                     sVariable = "IBUCK";
                     base.SetControl(sVariable, this.groupBox_IBUCK, this.groupBox_IBUCK);
@@ -441,15 +441,15 @@ namespace cande1
                     base.SetControl(sVariable, this.radioLargeDefBuck, this.radioLargeDefBuck);
                     if (this.refAlumB1.GetIBUCK() == 0)
                     {
-                        this.radioSmallDef.Select();
+                        this.radioSmallDef.Checked = true;
                     }
                     else if (this.refAlumB1.GetIBUCK() == 1)
                     {
-                        this.radioLargeDef.Select();
+                        this.radioLargeDef.Checked = true;
                     }
                     else if (this.refAlumB1.GetIBUCK() == 2)
                     {
-                        this.radioLargeDefBuck.Select();
+                        this.radioLargeDefBuck.Checked = true;
                     }
                     // Cleared last, after all fields are filled, so filling them from stored data
                     // does not leave the form marked as changed.

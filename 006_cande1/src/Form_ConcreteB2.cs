@@ -472,15 +472,15 @@ namespace cande1
                 // matches.
                 if (refConcreteB2.GetCWMODEL() == 0.0)
                 {
-                    radioHeger.Select();
+                    radioHeger.Checked = true;
                 }
                 else if (refConcreteB2.GetCWMODEL() < 0)
                 {
-                    radioGergely.Select();
+                    radioGergely.Checked = true;
                 }
                 else
                 {
-                    radioLength.Select();
+                    radioLength.Checked = true;
                     textBoxCWMODEL.Text = refConcreteB2.GetCWMODEL().ToString();
                     SetControl(strxml, label_CWMODEL, textBoxCWMODEL, label_CWMODEL_units);
                 }
@@ -499,15 +499,15 @@ namespace cande1
                 // leaves the stored IBUCK unchanged.
                 if (refConcreteB2.GetIBUCK() == 0)
                 {
-                    radioSmallDef.Select();
+                    radioSmallDef.Checked = true;
                 }
                 else if (refConcreteB2.GetIBUCK() == 1)
                 {
-                    radioLargeDef.Select();
+                    radioLargeDef.Checked = true;
                 }
                 else if (refConcreteB2.GetIBUCK() == 2)
                 {
-                    radioLargeDefBuck.Select();
+                    radioLargeDefBuck.Checked = true;
                 }
 
                 // Cleared after all controls are filled, so the loaded values do not count as user

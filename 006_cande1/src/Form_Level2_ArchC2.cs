@@ -88,13 +88,13 @@ namespace cande1
                 SetControl(aToken, radioPlusIfc, radioPlusIfc);
                 // Now set the radio button values
                 if (0 == refLevel2ArchC2.GetIWRT())
-                    radioMinimal.Select();
+                    radioMinimal.Checked = true;
                 else if (1 == refLevel2ArchC2.GetIWRT())
-                    radioStandard.Select();
+                    radioStandard.Checked = true;
                 else if (2 == refLevel2ArchC2.GetIWRT())
-                    radioPlusDuncan.Select();
+                    radioPlusDuncan.Checked = true;
                 else if (3 == refLevel2ArchC2.GetIWRT())
-                    radioPlusIfc.Select();
+                    radioPlusIfc.Checked = true;
 
                 aToken = "MGENPR";
                 // MGENPR buttons map to 1 to 4, unlike IWRT, which starts at 0; other values are
@@ -106,13 +106,13 @@ namespace cande1
                 SetControl(aToken, radioMaximum, radioMaximum);
                 // Now set the radio button values
                 if (1 == refLevel2ArchC2.GetMGENPR())
-                    radioControl.Select();
+                    radioControl.Checked = true;
                 else if (2 == refLevel2ArchC2.GetMGENPR())
-                    radioMirror.Select();
+                    radioMirror.Checked = true;
                 else if (3 == refLevel2ArchC2.GetMGENPR())
-                    radioCreatedData.Select();
+                    radioCreatedData.Checked = true;
                 else if (4 == refLevel2ArchC2.GetMGENPR())
-                    radioMaximum.Select();
+                    radioMaximum.Checked = true;
 
                 // Set the textboxes that contain real data
                 aToken = "HTCOVR";

@@ -48,9 +48,9 @@ namespace cande1
                 // The match is case-insensitive after trimming. A WORD matching neither code
                 // leaves the selection unchanged.
                 if (String.Compare(this.refLevel2BoxC1.GetWORD().Trim(), "EMBA", true) == 0)
-                    this.radioEmbankment.Select();
+                    this.radioEmbankment.Checked = true;
                 else if (String.Compare(this.refLevel2BoxC1.GetWORD().Trim(), "TREN", true) == 0)
-                    this.radioTrench.Select();
+                    this.radioTrench.Checked = true;
                 inputName = "TITLE";
                 this.textBoxTITLE.Text = this.refLevel2BoxC1.GetTITLE();
                 Label dummyLabel = new Label();

@@ -92,11 +92,11 @@ namespace cande1
                 // The match is case-insensitive after trimming, so " emba" selects Embankment. A
                 // WORD matching none of the three codes leaves the selection unchanged.
                 if (String.Compare(this.refLevel2PipeC1.GetWORD().Trim(), "EMBA", true) == 0)
-                    this.radioEmbankment.Select();
+                    this.radioEmbankment.Checked = true;
                 else if (String.Compare(this.refLevel2PipeC1.GetWORD().Trim(), "TREN", true) == 0)
-                    this.radioTrench.Select();
+                    this.radioTrench.Checked = true;
                 else if (String.Compare(this.refLevel2PipeC1.GetWORD().Trim(), "HOMO", true) == 0)
-                    this.radioHomogenous.Select();
+                    this.radioHomogenous.Checked = true;
                 inputName = "WORD1";
                 this.SetControl(inputName, this.groupBox_WORD1, this.groupBox_WORD1);
                 this.SetControl(inputName, this.radioPipeSoil, this.radioPipeSoil);
@@ -105,11 +105,11 @@ namespace cande1
                 // An empty WORD1 after trimming selects None. Accept stores four spaces for None,
                 // which trims back to empty, so the value round-trips.
                 if (String.Compare(this.refLevel2PipeC1.GetWORD1().Trim(), "SLIP", true) == 0)
-                    this.radioPipeSoil.Select();
+                    this.radioPipeSoil.Checked = true;
                 else if (String.Compare(this.refLevel2PipeC1.GetWORD1().Trim(), "SLPT", true) == 0)
-                    this.radioTrenchInsitu.Select();
+                    this.radioTrenchInsitu.Checked = true;
                 else if (String.Compare(this.refLevel2PipeC1.GetWORD1().Trim(), "", true) == 0)
-                    this.radioNone.Select();
+                    this.radioNone.Checked = true;
                 inputName = "TITLE";
                 this.textBoxTITLE.Text = this.refLevel2PipeC1.GetTITLE();
                 // A throwaway label filling SetControl's fourth argument, where the B-3 form

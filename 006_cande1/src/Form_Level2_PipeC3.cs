@@ -59,19 +59,19 @@ namespace cande1
 				// code selects nothing.
 				if( refLevel2PipeC3.GetIWRT() == 0 )
 				{
-					radioMinimal.Select();
+					radioMinimal.Checked = true;
 				}
 				else if( refLevel2PipeC3.GetIWRT() == 1 )
 				{
-					radioStandard.Select();
+					radioStandard.Checked = true;
 				}
 				else if( refLevel2PipeC3.GetIWRT() == 2 )
 				{
-					radioPlusDuncan.Select();
+					radioPlusDuncan.Checked = true;
 				}
 				else if( refLevel2PipeC3.GetIWRT() == 3 )
 				{
-					radioPlusIfc.Select();
+					radioPlusIfc.Checked = true;
 				}
 
 				//	hard-coded IPLOT
@@ -88,19 +88,19 @@ namespace cande1
 				// btnAccept_Click.
 				if( refLevel2PipeC3.GetMGENPR() == 1 )
 				{
-					radioControl.Select();
+					radioControl.Checked = true;
 				}
 				else if( refLevel2PipeC3.GetMGENPR() == 2 )
 				{
-					radioMirror.Select();
+					radioMirror.Checked = true;
 				}
 				else if( refLevel2PipeC3.GetMGENPR() == 3 )
 				{
-					radioCreatedData.Select();
+					radioCreatedData.Checked = true;
 				}
 				else if( refLevel2PipeC3.GetMGENPR() == 4 )
 				{
-					radioMaximum.Select();
+					radioMaximum.Checked = true;
 				}
 
 				// Cleared after every control is filled, so the freshly loaded values do not count

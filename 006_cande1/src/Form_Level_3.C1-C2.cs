@@ -593,9 +593,9 @@ namespace cande1
 				// Only 0 and 1 select a button. Any other value leaves both unselected, and Accept
 				// then keeps the stored value.
 				if( refLevel3C2.GetNPUTCK() == 0 )
-					radioRun.Select();
+					radioRun.Checked = true;
 				else if( refLevel3C2.GetNPUTCK() == 1 )
-					radioCheck.Select();
+					radioCheck.Checked = true;
 
 				sTag="NINC";
 				// NumericUpDown throws ArgumentOutOfRangeException if the stored value is outside
@@ -613,13 +613,13 @@ namespace cande1
 				SetControl( sTag, radioPlusIfc, radioPlusIfc);
 				// IWRT runs 0 to 3, top to bottom.
 				if( refLevel3C2.GetIWRT() == 0 )
-					radioMinimal.Select();
+					radioMinimal.Checked = true;
 				else if( refLevel3C2.GetIWRT() == 1 )
-					radioStandard.Select();
+					radioStandard.Checked = true;
 				else if( refLevel3C2.GetIWRT() == 2 )
-					radioPlusDuncan.Select();
+					radioPlusDuncan.Checked = true;
 				else if( refLevel3C2.GetIWRT() == 3 )
-					radioPlusIfc.Select();
+					radioPlusIfc.Checked = true;
 				#endregion Initialize Response Data Output control
 				#region Initialize Mesh Output control
 				sTag = "MGENPR";
@@ -631,13 +631,13 @@ namespace cande1
 				// MGENPR starts at 1, not 0. A stored 0 selects nothing, and Accept then leaves it
 				// unchanged.
 				if( refLevel3C2.GetMGENPR() == 1 )
-					radioControl.Select();
+					radioControl.Checked = true;
 				else if( refLevel3C2.GetMGENPR() == 2 )
-					radioMirror.Select();
+					radioMirror.Checked = true;
 				else if( refLevel3C2.GetMGENPR() == 3 )
-					radioCreatedData.Select();
+					radioCreatedData.Checked = true;
 				else if( refLevel3C2.GetMGENPR() == 4 )
-					radioMaximum.Select();
+					radioMaximum.Checked = true;
 				#endregion Initialize Mesh Output control
 				#region Initialize Number nodes control
 				sTag = "NPT";

@@ -55,11 +55,11 @@ namespace cande1
                 // both radios unselected, and Accept then keeps the stored type.
                 if (string.Compare(refCandeA1.GetAnalysisType().Trim(), "ANALYS", true) == 0)
                 {
-                    radioAnalysis.Select();
+                    radioAnalysis.Checked = true;
                 }
                 else if (string.Compare(refCandeA1.GetAnalysisType().Trim(), "DESIGN", true) == 0)
                 {
-                    radioDesign.Select();
+                    radioDesign.Checked = true;
                 }
 
                 // LRFD
@@ -70,15 +70,15 @@ namespace cande1
                 // Any method other than 1, not only 0, is shown as Service.
                 if (refCandeA1.GetAnalysisMethod() == 1)
                 {
-                    radioLRFD.Select();
+                    radioLRFD.Checked = true;
                 }
                 else if (refCandeA1.GetAnalysisMethod() == 0)
                 {
-                    radioService.Select();
+                    radioService.Checked = true;
                 }
                 else
                 {
-                    radioService.Select();
+                    radioService.Checked = true;
                 }
 
                 // LEVEL
@@ -91,15 +91,15 @@ namespace cande1
                 // level unchanged.
                 if (refCandeA1.GetLevel() == 1)
                 {
-                    radioLevel1.Select();
+                    radioLevel1.Checked = true;
                 }
                 else if (refCandeA1.GetLevel() == 2)
                 {
-                    radioLevel2.Select();
+                    radioLevel2.Checked = true;
                 }
                 else if (refCandeA1.GetLevel() == 3)
                 {
-                    radioLevel3.Select();
+                    radioLevel3.Checked = true;
                 }
 
                 // HED

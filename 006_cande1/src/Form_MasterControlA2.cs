@@ -53,23 +53,23 @@ namespace cande1
                 // unchanged.
                 if ((string.Compare(refCandeA1.m_cLevel_1_2.GetPipeType().Trim(), "ALUMINUM", true) == 0))
                 {
-                    this.radioAluminum.Select();
+                    this.radioAluminum.Checked = true;
                 }
                 else if ((string.Compare(refCandeA1.m_cLevel_1_2.GetPipeType().Trim(), "BASIC", true) == 0))
                 {
-                    this.radioBasic.Select();
+                    this.radioBasic.Checked = true;
                 }
                 else if ((string.Compare(refCandeA1.m_cLevel_1_2.GetPipeType().Trim(), "CONCRETE", true) == 0))
                 {
-                    this.radioConcrete.Select();
+                    this.radioConcrete.Checked = true;
                 }
                 else if ((string.Compare(refCandeA1.m_cLevel_1_2.GetPipeType().Trim(), "PLASTIC", true) == 0))
                 {
-                    this.radioPlastic.Select();
+                    this.radioPlastic.Checked = true;
                 }
                 else if ((string.Compare(refCandeA1.m_cLevel_1_2.GetPipeType().Trim(), "STEEL", true) == 0))
                 {
-                    this.radioSteel.Select();
+                    this.radioSteel.Checked = true;
                 }
 
                 strVname = "NPCAN";
@@ -93,15 +93,15 @@ namespace cande1
                     // mesh radio selected.
                     if (refCandeA1.m_cLevel_1_2.GetCannedMesh() == 1)
                     {
-                        this.radioPipeMesh.Select();
+                        this.radioPipeMesh.Checked = true;
                     }
                     else if (refCandeA1.m_cLevel_1_2.GetCannedMesh() == 2)
                     {
-                        this.radioBoxMesh.Select();
+                        this.radioBoxMesh.Checked = true;
                     }
                     else if (refCandeA1.m_cLevel_1_2.GetCannedMesh() == 3)
                     {
-                        this.radioArchMesh.Select();
+                        this.radioArchMesh.Checked = true;
                     }
                 }
                 // This is cleared after the selections above, so loading does not count as a user

@@ -64,15 +64,15 @@ namespace cande1
                 // three selects no wall type here.
                 if (String.Compare(refPlasticB1.GetWTYPE().Trim(), "SMOOTH", true) == 0)
                 {
-                    this.radioSmooth.Select();
+                    this.radioSmooth.Checked = true;
                 }
                 else if (String.Compare(refPlasticB1.GetWTYPE().Trim(), "GENERAL", true) == 0)
                 {
-                    this.radioGeneral.Select();
+                    this.radioGeneral.Checked = true;
                 }
                 else if (String.Compare(refPlasticB1.GetWTYPE().Trim(), "PROFILE", true) == 0)
                 {
-                    this.radioProfile.Select();
+                    this.radioProfile.Checked = true;
                 }
                 tagControl = "PTYPE";
                 SetControl(tagControl, label_PTYPE, comboBoxPTYPE);
@@ -100,15 +100,15 @@ namespace cande1
                 // 0, 1 and 2 must stay in step with the SetIBUCK codes in btnAccept_Click.
                 if (this.refPlasticB1.GetIBUCK() == 0)
                 {
-                    this.radioSmallDef.Select();
+                    this.radioSmallDef.Checked = true;
                 }
                 else if (this.refPlasticB1.GetIBUCK() == 1)
                 {
-                    this.radioLargeDef.Select();
+                    this.radioLargeDef.Checked = true;
                 }
                 else if (this.refPlasticB1.GetIBUCK() == 2)
                 {
-                    this.radioLargeDefBuck.Select();
+                    this.radioLargeDefBuck.Checked = true;
                 }
                 // Cleared last so the values just loaded do not count as user edits.
                 this.m_bInputChanged = false;

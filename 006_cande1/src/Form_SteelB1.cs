@@ -544,15 +544,15 @@ namespace cande1
                 // it was.
                 if (refSteelB1.GetJOINT() == 0)
                 {
-                    radioJointSlipNo.Select();
+                    radioJointSlipNo.Checked = true;
                 }
                 else if (refSteelB1.GetJOINT() == 1)
                 {
-                    radioJointSlipYes.Select();
+                    radioJointSlipYes.Checked = true;
                 }
                 else if (refSteelB1.GetJOINT() == 2)
                 {
-                    radioJointSlipYesTrace.Select();
+                    radioJointSlipYesTrace.Checked = true;
                 }
 
                 key_str = "NONLIN";
@@ -563,11 +563,11 @@ namespace cande1
                 // button.
                 if (refSteelB1.GetNONLIN() == 1)
                 {
-                    radioLinear.Select();
+                    radioLinear.Checked = true;
                 }
                 else if (refSteelB1.GetNONLIN() == 2)
                 {
-                    radioBilinear.Select();
+                    radioBilinear.Checked = true;
                 }
 
                 key_str = "IBUCK";
@@ -577,15 +577,15 @@ namespace cande1
                 SetControl(key_str, radioLargeDefBuck, radioLargeDefBuck);
                 if (refSteelB1.GetIBUCK() == 0)
                 {
-                    radioSmallDeform.Select();
+                    radioSmallDeform.Checked = true;
                 }
                 else if (refSteelB1.GetIBUCK() == 1)
                 {
-                    radioLargeDeform.Select();
+                    radioLargeDeform.Checked = true;
                 }
                 else if (refSteelB1.GetIBUCK() == 2)
                 {
-                    radioLargeDefBuck.Select();
+                    radioLargeDefBuck.Checked = true;
                 }
                 // Cleared only after every control is filled, so the panel starts out unchanged.
                 m_bInputChanged = false;

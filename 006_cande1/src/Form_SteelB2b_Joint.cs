@@ -92,11 +92,11 @@ namespace cande1
                 // A stored JSLTLR other than 0 or 1 leaves both radio buttons as they were.
                 if ( refSteelB2bcdJoint.GetJSLTLR() == 0 )
                 {
-                    radioSame.Select();
+                    radioSame.Checked = true;
                 }
                 else if ( refSteelB2bcdJoint.GetJSLTLR() == 1 )
                 {
-                    radioDifferent.Select();
+                    radioDifferent.Checked = true;
                 }
 
                 // NUMJ
