@@ -156,8 +156,11 @@ namespace CANDEGraphics
             {
                 DialogResult result = colorDialog1.ShowDialog();
                
-                btnElemLineColor.BackColor = colorDialog1.Color;
-                Properties.Settings.Default.MeshColor =  colorDialog1.Color;
+                if (result == DialogResult.OK)
+                {
+                    btnElemLineColor.BackColor = colorDialog1.Color;
+                    Properties.Settings.Default.MeshColor =  colorDialog1.Color;
+                }
             }
             catch
             {
@@ -191,8 +194,11 @@ namespace CANDEGraphics
             try
             {
                 DialogResult result = colorDialog1.ShowDialog();
-                btnBeamColor.BackColor = colorDialog1.Color;
-                Properties.Settings.Default.BeamElementColor = colorDialog1.Color;
+                if (result == DialogResult.OK)
+                {
+                    btnBeamColor.BackColor = colorDialog1.Color;
+                    Properties.Settings.Default.BeamElementColor = colorDialog1.Color;
+                }
             }
             catch
             {
@@ -286,8 +292,11 @@ namespace CANDEGraphics
             try
             {
                 DialogResult result = colorDialog1.ShowDialog();
-                btnNodeTextColor.BackColor = colorDialog1.Color;
-                Properties.Settings.Default.NodeTextColor = colorDialog1.Color;
+                if (result == DialogResult.OK)
+                {
+                    btnNodeTextColor.BackColor = colorDialog1.Color;
+                    Properties.Settings.Default.NodeTextColor = colorDialog1.Color;
+                }
             }
             catch
             {
@@ -362,8 +371,11 @@ namespace CANDEGraphics
             try
             {
                 DialogResult result = colorDialog1.ShowDialog();
-                btnMatTextColor.BackColor = colorDialog1.Color;
-                Properties.Settings.Default.MaterialTextColor = colorDialog1.Color;
+                if (result == DialogResult.OK)
+                {
+                    btnMatTextColor.BackColor = colorDialog1.Color;
+                    Properties.Settings.Default.MaterialTextColor = colorDialog1.Color;
+                }
             }
             catch
             {
@@ -385,8 +397,11 @@ namespace CANDEGraphics
             try
             {
                 DialogResult result = colorDialog1.ShowDialog();
-                btnConstTextColor.BackColor = colorDialog1.Color;
-                Properties.Settings.Default.ConstIncrTextColor = colorDialog1.Color;
+                if (result == DialogResult.OK)
+                {
+                    btnConstTextColor.BackColor = colorDialog1.Color;
+                    Properties.Settings.Default.ConstIncrTextColor = colorDialog1.Color;
+                }
             }
             catch
             {
