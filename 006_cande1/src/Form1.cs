@@ -1329,6 +1329,7 @@ namespace cande1
 				DialogResult result = saveFileDialog1.ShowDialog();
 				if (result == DialogResult.OK)
 				{
+					string sOldFile = cande.GetFileName();
 					cande.SetFileName(saveFileDialog1.FileName.ToString());
 					if (cande.SaveInputData())
 					{
@@ -1339,6 +1340,7 @@ namespace cande1
 					}
 					else
 					{
+						cande.SetFileName(sOldFile);
 						MessageBox.Show("Save failed!");
 					}
 				}
