@@ -193,7 +193,9 @@ public class FormBasicTests : IDisposable
         Assert.Equal(sBefore, File.ReadAllText(m_sFile));
         Assert.Equal(Form_Input.CON_TREEINDEX_REVISED, Tree.SelectedNode.ImageIndex);
 
+        Get<RadioButton>(frm, "radioLinear").Checked = true;
         Click(frm, "btnCancel");
+        Assert.True(Get<RadioButton>(frm, "radioBilinear").Checked);
         Assert.Equal("0.33", Get<TextBox>(frm, "textBoxPNU").Text);
         Assert.Equal("10000000", Get<TextBox>(frm, "textBoxPE").Text);
         Assert.Equal(Form_Input.CON_TREEINDEX_WARNING, Tree.SelectedNode.ImageIndex);

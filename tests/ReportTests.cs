@@ -180,6 +180,7 @@ public class ReportTests
             Assert.Contains("-43.78", s);                              // -250 lb/in in N/mm
             Assert.Contains("(kPa)", s);
             Assert.DoesNotContain("(in)", s);
+            Assert.Contains("118.5", s);                               // steel fraction of wall yielded has no unit
         }
         finally { Close(form); }
     }

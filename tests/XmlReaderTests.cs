@@ -1,5 +1,9 @@
 using System.Collections;
+using System.Globalization;
 using System.IO;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Threading.Tasks;
 using CANDE_XML_ClassLibrary;
 using Xunit;
 
@@ -47,6 +51,35 @@ public class XmlReaderTests
         Assert.Equal(221.5, res.GetThrustForce(), 10);
         Assert.Equal(233.5, res.GetRes18(), 10);
         Assert.Equal(235.5, res.GetThrustIncr(), 10);
+    }
+
+    [Fact]
+    public void ReadsTheFilesWhateverTheCultureLayoutAndOutputGroups()
+    {
+        string g, m, b;
+        ReportXml.Dir(1, out g, out m, out b);
+        // Beam results with no whitespace between the sections.
+        File.WriteAllText(b, Regex.Replace(File.ReadAllText(b), @"(</Control>|</beamData>)\s+", "$1"));
+        // An output description with beam lines only.
+        File.WriteAllText(m, File.ReadAllText(m).Replace("<MeshResults>\n",
+            "<MeshResults>\n  <elemOutputDesc>\n    <st1BEAM>Moment</st1BEAM>\n    <st2BEAM>Thrust</st2BEAM>\n  </elemOutputDesc>\n"));
+
+        var mesh = new CMeshGeom();
+        CultureInfo old = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            Assert.True(mesh.ReadXMLMeshGeom(g));
+            Assert.True(mesh.ReadXMLBeamResults(b));
+        }
+        finally { Thread.CurrentThread.CurrentCulture = old; }
+        Assert.Equal(5.25, ((CNodeCoord)mesh.m_listNodeCoord.GetByIndex(1)).GetXCoord());
+        var group = (CBeamGroup)mesh.m_listBeamGroup.GetByIndex(0);
+        Assert.Equal(121.5, ((CBeamResults)((SortedList)group.GetNodesList()[2])[1]).GetThrustForce(), 10);
+
+        Assert.True(Task.Run(() => mesh.ReadXMLMeshResults(m)).Wait(10000));
+        Assert.Equal(new object[] { "Moment", "Thrust" }, mesh.m_cMResults.m_listBEAMOutDesc.ToArray());
+        Assert.Single(((CNodeCoord)mesh.m_listNodeCoord.GetByIndex(5)).GetNodeDispList());
     }
 
     [Fact]
