@@ -6,7 +6,7 @@ using CANDE_InputData_ClassLibrary;
 using cande1;
 using Xunit;
 
-// The pipe-material editors of the B statements (006), each hosted in a Form_Input as its
+// The pipe-material editors of the B statements (cande1), each hosted in a Form_Input as its
 // DisplayMenu hosts them, on a model read from a small level 1 input file.
 public class BEditorsTests : IDisposable
 {

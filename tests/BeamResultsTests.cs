@@ -8,7 +8,7 @@ using GraphicsServer.GSNet.Charting;
 using GraphicsServer.GSNet.SeriesData;
 using Xunit;
 
-// The beam results graphs window (009) opened as the main window's View > Graphs opens it.
+// The beam results graphs window (CANDEBeamResults) opened as the main window's View > Graphs opens it.
 public class BeamResultsTests : IDisposable
 {
     private readonly string m_sDir = Path.Combine(Path.GetTempPath(), "beamres" + Guid.NewGuid().ToString("N"));

@@ -7,7 +7,7 @@ using CANDE_InputData_ClassLibrary;
 using cande1;
 using Xunit;
 
-// The solution (C) and soil (D) statement editors of 006, each opened from Form_Input's tree as
+// The solution (C) and soil (D) statement editors of cande1, each opened from Form_Input's tree as
 // the main window opens them, on a small input file read with the definition file.
 public class CDEditorsTests : IDisposable
 {

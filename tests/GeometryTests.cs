@@ -3,7 +3,7 @@ using System.Collections;
 using MideTix;
 using Xunit;
 
-// 001's geometry as the mesh plot (011) and the sections use it.
+// MideTix's geometry as the mesh plot (CANDEGraphics) and the sections use it.
 public class GeometryTests
 {
     static ArrayList Square(bool bClockwise)

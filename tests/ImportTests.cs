@@ -7,8 +7,8 @@ using CANDE_XML_ClassLibrary;
 using Xunit;
 
 /// <summary>
-/// The import dialog (004) converting a plot file and a NASTRAN bulk file into a mesh XML that
-/// 003 reads back. The picked file and type are set as buttonBrowse_Click sets them after its
+/// The import dialog (CANDEImport) converting a plot file and a NASTRAN bulk file into a mesh XML that
+/// CANDE_XML_ClassLibrary reads back. The picked file and type are set as buttonBrowse_Click sets them after its
 /// file dialog, then its ConvertToXML runs.
 /// </summary>
 public class ImportTests

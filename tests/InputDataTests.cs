@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using CANDE_InputData_ClassLibrary;
 using Xunit;
 
-// Input files (.cid) read and written by 002 through the shipped CANDEInputDefinition.xml, the way
+// Input files (.cid) read and written by CANDE_InputData_ClassLibrary through the shipped CANDEInputDefinition.xml, the way
 // the main program's Form1 / Form_Input use CA1MasterControl.
 public class InputDataTests : IDisposable
 {

@@ -7,7 +7,7 @@ using cande1;
 using CANDE_InputData_ClassLibrary;
 using Xunit;
 
-// The main window (006 Form1) as a person uses it.
+// The main window (cande1 Form1) as a person uses it.
 public class MainWindowTests
 {
     // Help > About names the program, not the input file whose prefix the main window's title

@@ -9,8 +9,8 @@ using CANDENewInput;
 using Xunit;
 
 /// <summary>
-/// The new-input wizard (010): the choices its pages store in cCANDEInput, written by
-/// GenerateInputStrucutre as Form_InputGenMain's Finish does, then read back by 002.
+/// The new-input wizard (CANDENewInput): the choices its pages store in cCANDEInput, written by
+/// GenerateInputStrucutre as Form_InputGenMain's Finish does, then read back by CANDE_InputData_ClassLibrary.
 /// </summary>
 public class NewInputTests : IDisposable
 {

@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
-// 011: the mesh plot window frmCANDEPlot and its engine CANDEPlot, on a small mesh written here:
+// CANDEGraphics: the mesh plot window frmCANDEPlot and its engine CANDEPlot, on a small mesh written here:
 // two quads, a triangle and two beams (increment 2), five boundary conditions, two load steps.
 public class PlotTests
 {

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using cande1;
 using Xunit;
 
-// Run > analysis of the main window (006 Form1): the input menus are checked, the old results
+// Run > analysis of the main window (cande1 Form1): the input menus are checked, the old results
 // deleted and CANDEAnalysisShell.exe (the stand-in) started on the input's prefix.
 public class RunTests : IDisposable
 {

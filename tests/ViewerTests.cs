@@ -5,7 +5,7 @@ using CANDEInputViewer;
 using CANDEOutputViewer;
 using Xunit;
 
-// The main window's text viewers of 006: the report with its contents list (.ctc) and the text
+// The main window's text viewers of cande1: the report with its contents list (.ctc) and the text
 // editor of an input file (.cid) with its help pane.
 public class ViewerTests : IDisposable
 {
