@@ -1640,11 +1640,7 @@ namespace cande1
             string sFile = refMasterA1.GetFileName();
             if (refMasterA1.SaveInputData() != true)
             {
-                string sErrMsg = "Error saving input file: " + Environment.NewLine;
-                sErrMsg += "Make sure CANDE input file is not being used by another process." + Environment.NewLine;
-                sErrMsg += "Input file not saved";
-
-                MessageBox.Show(sErrMsg, "Error saving input", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ShowSaveError();
             }
 
             LoadRichTextBox(sFile);
@@ -1658,12 +1654,17 @@ namespace cande1
             if (refMasterA1.SaveInputData() != true)
             {
                 refMasterA1.SetFileName(sOldFile);
-                string sErrMsg = "Error saving input file: " + Environment.NewLine;
-                sErrMsg += "Make sure CANDE input file is not being used by another process." + Environment.NewLine;
-                sErrMsg += "Input file not saved";
-
-                MessageBox.Show(sErrMsg, "Error saving input", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ShowSaveError();
             }
+        }
+
+        private static void ShowSaveError()
+        {
+            string sErrMsg = "Error saving input file: " + Environment.NewLine;
+            sErrMsg += "Make sure CANDE input file is not being used by another process." + Environment.NewLine;
+            sErrMsg += "Input file not saved";
+
+            MessageBox.Show(sErrMsg, "Error saving input", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
 
