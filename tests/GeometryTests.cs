@@ -75,4 +75,20 @@ public class GeometryTests
         Assert.False(gi.PolygonArea(Square(true), ref dArea));
         Assert.False(gi.IsPointInPolygon(Square(true), new DPoint2D(3, 2)));
     }
+
+    [Fact]
+    public void SectionSplitGivesTheCutPointsOrFalse()
+    {
+        RcSection s = new RcSection();
+        foreach (DPoint2D pt in Square(true)) s.Add(pt);
+        RcSection p1 = new RcSection(), p2 = new RcSection();
+        DPoint2D i1 = new DPoint2D(), i2 = new DPoint2D();
+        Assert.True(s.Split(new DPoint2D(0, 2), new DPoint2D(6, 2), ref p1, ref p2, ref i1, ref i2, false));
+        Assert.Equal(2.0, i1.y, 9); Assert.Equal(2.0, i2.y, 9);
+        Assert.Equal(4.0, Math.Abs(i1.x - i2.x), 9);
+
+        // a cutting line that misses the section
+        p1 = new RcSection(); p2 = new RcSection();
+        Assert.False(s.Split(new DPoint2D(0, 5), new DPoint2D(6, 5), ref p1, ref p2, ref i1, ref i2, false));
+    }
 }

@@ -302,9 +302,10 @@ namespace MideTix
         public bool Split(DPoint2D pt1, DPoint2D pt2, ref RcSection p1, ref RcSection p2,ref DPoint2D ipt1,
                         ref DPoint2D ipt2,bool bCopyRebar)
         {
-            // The cut points come from m_NeutralAxis, which the inner Split fills; if it failed
-            // before filling it, these reads throw.
+            // The cut points come from m_NeutralAxis, which the inner Split fills; when it fails,
+            // the list may hold fewer than two points, so false is returned before reading them.
             bool bRc = Split(pt1, pt2, ref p1, ref p2, bCopyRebar);
+            if (!bRc) return false;
             ipt1.x = ((DPoint2D)m_NeutralAxis[0]).x;
             ipt1.y = ((DPoint2D)m_NeutralAxis[0]).y;
             ipt2.x = ((DPoint2D)m_NeutralAxis[1]).x;
