@@ -32,9 +32,10 @@ public class BeamResultsTests : IDisposable
         Directory.Delete(m_sDir, true);
     }
 
-    // Group 1 steel, nodes 1-3 at (0,0) (3,4) (3,10); group 2 concrete, nodes 4-6 at (0,0) (0,2) (0,5).
-    // Load step l, node n: moment 10l+n, thrust 100l+n, result17 0.5l+n.
-    private string WriteBeamResults()
+    // Group 1 steel (or the given pipe code), nodes 1-3 at (0,0) (3,4) (3,10); group 2 concrete, nodes
+    // 4-6 at (0,0) (0,2) (0,5). Load step l, node n: moment 10l+n, thrust 100l+n, result17 0.5l+n, X
+    // displacement n/4.
+    private string WriteBeamResults(int iPipeCode1)
     {
         double[,] xy = { { 0, 0 }, { 3, 4 }, { 3, 10 }, { 0, 0 }, { 0, 2 }, { 0, 5 } };
         StringBuilder sb = new StringBuilder();
@@ -42,7 +43,7 @@ public class BeamResultsTests : IDisposable
         sb.AppendLine("      <numConstIncr>2</numConstIncr>\n      <numPipeElements>4</numPipeElements>\n      <numPipeNodes>6</numPipeNodes>");
         sb.AppendLine("      <Level>2</Level>\n      <Heading>test</Heading>\n   </Control>\n   <beamData>\n      <numBeamGroups>2</numBeamGroups>");
         for (int g = 0; g < 2; g++)
-            sb.AppendLine("      <beamGroup>\n         <pipeCode>" + (g == 0 ? 1 : 3) + "</pipeCode>\n         <numBeamElem>2</numBeamElem>\n" +
+            sb.AppendLine("      <beamGroup>\n         <pipeCode>" + (g == 0 ? iPipeCode1 : 3) + "</pipeCode>\n         <numBeamElem>2</numBeamElem>\n" +
                 "         <startBeamElem>" + (2 * g + 1) + "</startBeamElem>\n         <endBeamElem>" + (2 * g + 2) + "</endBeamElem>\n" +
                 "         <startNode>" + (3 * g + 1) + "</startNode>\n         <endNode>" + (3 * g + 3) + "</endNode>\n      </beamGroup>");
         sb.AppendLine("   </beamData>\n   <beamResults>");
@@ -53,7 +54,7 @@ public class BeamResultsTests : IDisposable
                 sb.AppendLine("      <resultsData>\n         <nodeNumber>" + n + "</nodeNumber>\n         <beamGroupNumber>" + (n <= 3 ? 1 : 2) + "</beamGroupNumber>\n" +
                     "         <xCoord>" + xy[n - 1, 0] + "</xCoord>\n         <yCoord>" + xy[n - 1, 1] + "</yCoord>\n" +
                     "         <bendingMoment>" + (10 * l + n) + "</bendingMoment>\n         <thrustForce>" + (100 * l + n) + "</thrustForce>\n" +
-                    "         <result17>" + (0.5 * l + n) + "</result17>\n      </resultsData>");
+                    "         <result17>" + (0.5 * l + n) + "</result17>\n         <xDisp>" + (0.25 * n) + "</xDisp>\n      </resultsData>");
         }
         sb.AppendLine("   </beamResults>\n</CANDEBeamResults>");
         string sFile = Path.Combine(m_sDir, "t_BeamResults.xml");
@@ -74,12 +75,12 @@ public class BeamResultsTests : IDisposable
     }
 
     // Opens the window the way Form1 does: an MDI child of the main window, then shown.
-    private void Open(bool bUSUnits)
+    private void Open(bool bUSUnits, int iPipeCode1 = 1)
     {
         SetSetting("bUSUnits", bUSUnits);
         SetSetting("ShowNodes", false);
         SetSetting("ShowPipeMesh", false);
-        string sBeam = WriteBeamResults();
+        string sBeam = WriteBeamResults(iPipeCode1);
         m_guard = new Timer();
         m_guard.Interval = 200;
         m_guard.Tick += delegate
@@ -141,6 +142,9 @@ public class BeamResultsTests : IDisposable
         Open(false);
         AssertSeries(0, new double[] { 0, 127, 279.4 }, new double[] { 11 * 4.448222, 12 * 4.448222, 13 * 4.448222 });
         Assert.Equal("Distance along beams from first node(mm)", Chart.AnnotationList.GetAnnotation("GridBottomTitle").Text);
+        // the displacements, the last two topics, are lengths too
+        Field<ToolStripComboBox>("cmbBoxEffect").SelectedIndex = 16;
+        AssertSeries(0, new double[] { 0, 127, 279.4 }, new double[] { 0.25 * 25.4, 0.5 * 25.4, 0.75 * 25.4 });
     }
 
     [Fact]
@@ -155,6 +159,17 @@ public class BeamResultsTests : IDisposable
         // slot 12 is the crack width of concrete (a length), the bend-stress above yield of steel
         effect.SelectedIndex = 12;
         AssertSeries(0, new double[] { 0, 50.8, 127 }, new double[] { 4.5 * 25.4, 5.5 * 25.4, 6.5 * 25.4 });
+    }
+
+    [Fact]
+    public void UserPipeGroupOpensWithTheTopicsEveryPipeHas()
+    {
+        Open(true, 6);
+        Assert.Equal("Beam group 1 (User)", Field<ToolStripComboBox>("cmbBoxBeamGroup").Items[0]);
+        ToolStripComboBox effect = Field<ToolStripComboBox>("cmbBoxEffect");
+        Assert.Equal(18, effect.Items.Count);
+        Assert.Equal("-", effect.Items[5]);
+        AssertSeries(0, new double[] { 0, 5, 11 }, new double[] { 11, 12, 13 });
     }
 
     [Fact]

@@ -180,6 +180,12 @@ namespace CANDEBeamResults
                 outputTopics = steelOutput;
                 dConvFac = dSteelConvFac;
             }
+            else
+            {
+                // User and unlisted pipe codes get the topics that every pipe type has.
+                outputTopics = basicOutput;
+                dConvFac = dBasicConvFac;
+            }
 
             cmbBoxEffect.Items.Clear();
             for (int i = 0; i != outputTopics.Length; i++)
@@ -344,7 +350,7 @@ namespace CANDEBeamResults
                         break;
                 }
 
-                if(ieffect >= 0 && ieffect <= 15)
+                if(ieffect >= 0 && ieffect <= 17)
                     iSeries.SetValue(GraphicsServer.GSNet.SeriesData.SeriesComponent.Y, index,result * dConvFac[ieffect]);
                 else
                     iSeries.SetValue(GraphicsServer.GSNet.SeriesData.SeriesComponent.Y, index,result);
