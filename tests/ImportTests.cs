@@ -70,6 +70,30 @@ public class ImportTests
         Assert.Equal("BEAM", Elem(g, 2).GetElemType());
         Assert.Equal(2, Elem(g, 2).GetElemMatNum());
         Assert.Equal(2, g.m_listSoilMat.Count);
+
+        // shown as Level 3's Import shows it: only OK confirms, not the close box after a conversion
+        foreach (string sButton in new string[] { null, "buttonOK_Click" })
+        {
+            FormImport f = new FormImport();
+            ((RadioButton)f.Controls.Find("radioButtonCANDE89_P1", true)[0]).Checked = true;
+            f.FileImport = sFile;
+            f.FileMeshGeom = sXml;
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                typeof(FormImport).GetMethod("ConvertToXML", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                if (sButton == null)
+                    f.Close();
+                else
+                    typeof(FormImport).GetMethod(sButton, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+            };
+            timer.Start();
+            f.ShowDialog();
+            Assert.Equal(sButton != null, f.GetOKStatus());
+            f.Dispose();
+        }
     }
 
     [Fact]

@@ -15,8 +15,8 @@ namespace CANDEImport
         public string FileMeshGeom;
 
         /// <summary>
-        /// This is the dialog result for the caller and the cancel flag during reads. It also gates
-        /// logging in WriteRTFLine.
+        /// This is the cancel flag during reads, and with the OK button's DialogResult the result for
+        /// the caller. It also gates logging in WriteRTFLine.
         /// </summary>
         private bool m_bOK;
         ImportPlotClass xpx = new ImportPlotClass();
@@ -168,6 +168,7 @@ namespace CANDEImport
         private void buttonOK_Click(object sender, EventArgs e)
         {
             m_bOK = true;
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
@@ -1000,11 +1001,12 @@ namespace CANDEImport
             this.Close();
         }
         /// <summary>
-        /// True after OK and false after Cancel; the caller reads it once the dialog closes.
+        /// True after OK and false after Cancel or the window's close box; the caller reads it once
+        /// the dialog closes.
         /// </summary>
         public bool GetOKStatus()
         {
-            return m_bOK;
+            return m_bOK && this.DialogResult == DialogResult.OK;
         }
 
         /// <summary>
