@@ -51,7 +51,7 @@ public class InputDataTests : IDisposable
     public void Level1SteelFileLoadsAndSavesBackTheSame()
     {
         string sFile = Write(
-            A1("ANALYS", 1, 0, 1, "Level 1 steel pipe"),
+            A1("ANALYS", 1, 0, 1, "Level 1 steel pipe! 60 in"),
             L("A-2.Pipe Type", S("STEEL", 10)),
             L("B-1.Steel", D(29000000) + D(0.3) + D(33000) + D(33000) + D(0) + D(29000000) + I(0) + I(0) + I(1)),
             L("B-2.Steel.Analysis", D(0.0796) + D(0.0085) + D(0.0174)),
@@ -62,7 +62,7 @@ public class InputDataTests : IDisposable
         CA1MasterControl m = Load(sFile);
 
         Assert.Equal(1, m.GetLevel());
-        Assert.Equal("Level 1 steel pipe", m.GetOutputHeading().Trim());
+        Assert.Equal("Level 1 steel pipe! 60 in", m.GetOutputHeading().Trim());
         Assert.Equal("STEEL", m.m_cLevel_1_2.GetPipeType().Trim());
         CPTypeDef_SteelB1 b1 = (CPTypeDef_SteelB1)m.m_cLevel_1_2.GetPipeDef()[1];
         Assert.Equal(29000000, b1.GetPE());
@@ -74,6 +74,11 @@ public class InputDataTests : IDisposable
         Assert.Equal(20, step2.GetHT());
         Assert.Equal(CA1MasterControl.Undefined.dUndefined, step2.GetSEH());
         AssertSavesSame(m, sFile);
+
+        // a value too long for its field keeps its exponent
+        ((CPTypeDef_SteelB2_A)m.m_cLevel_1_2.GetPipeDef()[2]).SetPI(1.23456789012345E-05);
+        Assert.True(m.SaveInputData());
+        Assert.Equal(1.2346E-05, ((CPTypeDef_SteelB2_A)Load(sFile).m_cLevel_1_2.GetPipeDef()[2]).GetPI());
     }
 
     // A level 2 aluminum pipe in the canned pipe mesh, up to its C-4 line.
@@ -146,15 +151,18 @@ public class InputDataTests : IDisposable
             L("D-2.Hardin.Triaxial", D(0.3) + D(0.49) + D(0.26) + D(2.5) + D(1.1) + D(0.1) + I(1)),
             L("D-1.Soil Material", S("", 1) + I(7) + I(5) + D(115) + S("SILT", 20) + I(null)),
             L("D-2.Hardin", D(0.3) + D(0.49) + D(0.26) + D(0.6) + D(0.9) + D(12) + I(1)),
-            L("D-1.Soil Material", S("L", 1) + I(8) + I(6) + D(0) + S("", 20) + I(null)),
+            L("D-1.Soil Material", S("", 1) + I(8) + I(4) + D(0) + S("USER", 20) + I(11)) },
+            Array.ConvertAll(new string[11], x => L("D-2.Overburden", D(24) + D(500) + D(0.3))), new string[] {
+            L("D-2.Overburden", new string(' ', 30) + "END"),
+            L("D-1.Soil Material", S("L", 1) + I(9) + I(6) + D(0) + S("", 20) + I(null)),
             L("D-2.Interface", D(90) + D(0.3) + D(0) + D(0.5)),
             "STOP" }));
         CA1MasterControl m = Load(sFile);
 
         SortedList d1 = (SortedList)m.m_listSoilModelProp_L2_3[1];
         SortedList d2 = (SortedList)m.m_listSoilModelProp_L2_3[2];
-        Assert.Equal(8, d1.Count);
-        Assert.Equal("L", ((CSoilModel_D1)d1[8]).GetLIMIT());
+        Assert.Equal(9, d1.Count);
+        Assert.Equal("L", ((CSoilModel_D1)d1[9]).GetLIMIT());
         Assert.IsType<CSoilModel_OrthoD2>(d2[2]);
         Assert.Equal(0.5, ((CSoilModel_DuncanD2)d2[3]).GetRATIO());
         SortedList user = (SortedList)d2[4];
@@ -165,8 +173,52 @@ public class InputDataTests : IDisposable
         Assert.Equal(900, ((CSoilModel_OverD2)layers[2]).GetE());
         Assert.Equal(2.5, ((CSoilModel_HardinD2_TRIA)d2[6]).GetS1());
         Assert.Equal(12, ((CSoilModel_HardinD2)d2[7]).GetPI());
-        Assert.Equal(0.5, ((CSoilModel_InterfaceD2)d2[8]).GetXNGAP());
+        Assert.Equal(11, ((SortedList)d2[8]).Count);
+        Assert.Equal(0.5, ((CSoilModel_InterfaceD2)d2[9]).GetXNGAP());
         AssertSavesSame(m, sFile);
+    }
+
+    [Fact]
+    public void MaterialWithoutDataCardsCanBeFollowedByANewOneOrChangeType()
+    {
+        // an overlay material by name: no D-2 lines
+        string sFile = Write(Join(Level2Pipe(0), new string[] {
+            L("D-1.Soil Material", S("", 1) + I(1) + I(1) + D(120) + S("", 20) + I(null)),
+            L("D-2.Isotropic", D(3000) + D(0.3)),
+            L("D-1.Soil Material", S("L", 1) + I(2) + I(4) + D(0) + S("OVER", 20) + I(null)),
+            "STOP" }));
+        CA1MasterControl m = Load(sFile);
+        m.AddSoilProp(3);
+        Assert.True(m.SaveInputData());
+        m = Load(sFile);
+        SortedList d2 = (SortedList)m.m_listSoilModelProp_L2_3[2];
+        Assert.Equal(0, ((CSoilModel_IsoD2)d2[3]).GetE());
+        Assert.False(d2.ContainsKey(2));
+
+        ((CSoilModel_D1)((SortedList)m.m_listSoilModelProp_L2_3[1])[2]).SetITYP(1);
+        Assert.True(m.SaveInputData());
+        Assert.IsType<CSoilModel_IsoD2>(((SortedList)Load(sFile).m_listSoilModelProp_L2_3[2])[2]);
+    }
+
+    [Fact]
+    public void LrfdFactorsWithoutE1CardsAreMadeAndSaved()
+    {
+        string[] lines = Level3(1, L("A-2.L3.Pipe Group", S("BASIC", 10) + I(1)),
+            L("B-1.Basic", I(1) + I(1) + D(29000000) + D(0.3) + D(0.1) + D(0.001) + D(0)), L("B-2.Basic", I(0)));
+        // LRFD turned on after a load: one factor a load step
+        string sFile = Write(lines);
+        CA1MasterControl m = Load(sFile);
+        m.SetAnalysisMethod(1);
+        m.ResetNINCValues();
+        int iNINC = ((CSolutionLevel3_C2)m.m_listMeshData_L3[2]).GetNINC();
+        Assert.Equal(iNINC, m.m_listLoadFactors_L2_3.Count);
+        Assert.True(m.SaveInputData());
+        Assert.Equal(iNINC, Load(sFile).m_listLoadFactors_L2_3.Count);
+
+        // a level 3 LRFD file that ends after its mesh
+        lines[0] = A1("ANALYS", 3, 1, 1, "Level 3");
+        sFile = Write(Array.FindAll(lines, x => !x.Contains("D-")));
+        AssertSavesSame(Load(sFile), sFile);
     }
 
     [Fact]
@@ -312,6 +364,13 @@ public class InputDataTests : IDisposable
         Assert.Equal(9, j.GetJointLocations()[2]);
         Assert.Equal(0.75, j.GetSlotLengths()[2]);
         AssertSavesSame(m, sFile);
+
+        // short B2c and B2d lines: the missing fields are blank
+        sFile = Write(Level3(1, L("A-2.L3.Pipe Group", S("STEEL", 10) + I(2)), b1, b2, b2b,
+            L("B-2c.Steel.Joint", I(3)), L("B-2d.Steel.Joint", D(1.5, 8))));
+        j = (CPTypeDef_SteelB2bcd_Joint)((CA2Ctrl_Level_3)Load(sFile).m_listPipeType_L3[1]).GetPipeDef()[3];
+        Assert.Equal(CA1MasterControl.Undefined.iUndefined, j.GetJointLocations()[2]);
+        Assert.Equal(CA1MasterControl.Undefined.dUndefined, j.GetSlotLengths()[2]);
     }
 
     static string[] Plastic(string xmode, int lrfd, string wtype, params string[] b3)

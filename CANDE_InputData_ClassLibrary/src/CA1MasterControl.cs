@@ -66,10 +66,10 @@ namespace CANDE_InputData_ClassLibrary
         //Note that SortedList classes are for levels 2 and 3.
         public SortedList m_listSoilModelProp_L2_3;
         /// <summary>
-        /// Keyed 1..n in file order, one E1 card per key. It is created only when LRFD is 1, so it
-        /// stays null otherwise.
+        /// Keyed 1..n in file order, one E1 card per key. It is read again only when LRFD is 1, and
+        /// is empty when a file has no E1 cards or LRFD is turned on later.
         /// </summary>
-        public SortedList m_listLoadFactors_L2_3;
+        public SortedList m_listLoadFactors_L2_3 = new SortedList();
 
         #endregion
 
@@ -152,20 +152,19 @@ namespace CANDE_InputData_ClassLibrary
                 String sLine = "";
                 while ((sLine = inputFileReader.ReadLine()) != null)
                 {
-                    // A coded line has the form "<code>!!<data>". Splitting on '!' gives three
-                    // parts, ["<code>", "", "<data>"], so the data is element 2.
-                    Char[] charToSplitOn = {'!'};
+                    // A coded line has the form "<code>!!<data>". Splitting at the first "!!" into
+                    // two parts gives ["<code>", "<data>"], so the data is element 1, and a '!' in
+                    // the data is kept.
+                    string[] charToSplitOn = {"!!"};
 
                     string sCurrentLine = sLine;
-                    string[] sSplitLine = sCurrentLine.Split(charToSplitOn);
+                    string[] sSplitLine = sCurrentLine.Split(charToSplitOn, 2, StringSplitOptions.None);
 
-                    // Lines without '!' are copied unchanged, so a file saved with
+                    // Lines without "!!" are copied unchanged, so a file saved with
                     // m_bPlaceLineCode off loads the same way.
                     if (sSplitLine.Length > 1)
                     {
-                        // A line with exactly one '!' splits into only two parts, so index 2
-                        // throws here before the try block below is reached.
-                        sLine = sSplitLine[2];
+                        sLine = sSplitLine[1];
                     }
    
                     tempInputFileWriter.WriteLine(sLine);
@@ -697,9 +696,9 @@ namespace CANDE_InputData_ClassLibrary
 
                             //TO test if past end of line - this line must contain END.
                             Int32 iLayer = 0;
-                            // Reads up to 11 layer lines. After 11 it forces LIMIT L and stops,
-                            // and it also stops as soon as the next line contains END. The END
-                            // line itself is consumed and not stored.
+                            // Reads up to 11 layer lines. After 11 it forces LIMIT L, consumes the
+                            // END line that follows and stops; it also stops as soon as the next
+                            // line contains END. The END line itself is consumed and not stored.
                             while (sLine != "")
                             {
                                 iLayer++;
@@ -718,6 +717,7 @@ namespace CANDE_InputData_ClassLibrary
                                 }
                                 else
                                 {
+                                    reader.ReadLine();
                                     sLine = "";
                                     objD2.SetLIMIT("L");
                                 }
@@ -830,8 +830,8 @@ namespace CANDE_InputData_ClassLibrary
                 // For example, with keys 1, 2 and 3 the new card goes under key 4.
                 listCardD1.Add(iMax + 1, objD1);
 
-                //Repeat for new D2 cards - find the largest key value and add 1.
-                iMax = 0;
+                //Repeat for new D2 cards - the largest key of both lists plus 1, so the D2 card
+                //gets the key of the new D1 card even when the last material has no D2 card.
                 Int32 iKeyValue;
                 for (Int32 i = 0; i < listSoils.Count; i++)
                 {
@@ -1095,9 +1095,10 @@ namespace CANDE_InputData_ClassLibrary
         }
 
         /// <summary>
-        /// Right-aligns a double in the field width and then cuts it from the right to fit. For
-        /// example, 0.333333333333333 in width 10 gives "0.33333333", and 1234567890.5 in width 8
-        /// gives "12345678", which loses the magnitude. sDfmt is not used in formatting.
+        /// Right-aligns a double in the field width. A longer value is written with fewer
+        /// significant digits until it fits, so the magnitude is kept: 0.333333333333333 in width
+        /// 10 gives "0.33333333", and 1234567890.5 in width 8 gives "1.23E+09". Only a value that
+        /// still does not fit is cut from the right. sDfmt is not used in formatting.
         /// </summary>
         public string GetInputDouble(string sClass, string sVar, Double dVal, string sDfmt) {
 	
@@ -1121,6 +1122,10 @@ namespace CANDE_InputData_ClassLibrary
                 int iMaxBytes = m_cDataDef.GetInputParam(sClass, sVar).inputLength;
 
                 //This code resets the value to the maximum number of bytes.
+                for (int iDigits = iMaxBytes; retStr.Length > iMaxBytes && iDigits > 1; iDigits--)
+                {
+                    retStr = String.Format("{0," + bytes.ToString() + ":G" + iDigits.ToString() + "}", dVal);
+                }
                 //added bound limit on substring: 2/28/2014
                 if (retStr.Length > iMaxBytes)
                 {
@@ -1368,12 +1373,12 @@ namespace CANDE_InputData_ClassLibrary
 		            switch (objD1.GetITYP())
                     {
                         #region ITYP = 1
-                        // listD2Cards must have an entry under key i. If it is missing, IndexOfKey
-                        // gives -1 and GetByIndex throws.
+                        // When listD2Cards has no entry under key i (a material read without data
+                        // cards), IndexOfKey gives -1 and a default card is written and stored.
                         case 1:    //iso elastic.
 				            //The D1 card (model number) need not correspond to the exact soil's place in the list. use indexOfKey to find the item.
 				            Int32 iIndex = listD2Cards.IndexOfKey(i);
-				            if (listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_IsoD2")
+				            if (iIndex >= 0 && listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_IsoD2")
 				            {
 					            CSoilModel_IsoD2 obj1 = (CSoilModel_IsoD2)listD2Cards.GetByIndex(iIndex);
 					            obj1.WriteLine_D2(writer);
@@ -1395,7 +1400,7 @@ namespace CANDE_InputData_ClassLibrary
 
 				            //The D1 card (model number) need not correspond to the exact soil's place in the list. use indexOfKey to find the item.
 				            iIndex = listD2Cards.IndexOfKey(i);
-				            if (listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_OrthoD2")
+				            if (iIndex >= 0 && listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_OrthoD2")
 				            {
 					            CSoilModel_OrthoD2 objOrtho = (CSoilModel_OrthoD2)listD2Cards.GetByIndex(iIndex);
 					            objOrtho.WriteLine_D2(writer);
@@ -1416,7 +1421,7 @@ namespace CANDE_InputData_ClassLibrary
 				            if (String.Compare(objD1.GetMATNAM().Trim(), "USER" , true) == 0)
 				            {
 					            iIndex = listD2Cards.IndexOfKey(i);
-					            if (listD2Cards.GetByIndex(iIndex).GetType().Name == "SortedList")
+					            if (iIndex >= 0 && listD2Cards.GetByIndex(iIndex).GetType().Name == "SortedList")
 					            {
 						            SortedList sortDuncan = (SortedList)listD2Cards.GetByIndex(iIndex);
 						            if (sortDuncan.GetByIndex(0).GetType().Name == "CSoilModel_DuncanD2")
@@ -1473,7 +1478,7 @@ namespace CANDE_InputData_ClassLibrary
 				            else
 				            {
 					            iIndex = listD2Cards.IndexOfKey(i);
-					            if (listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_DuncanD2")
+					            if (iIndex >= 0 && listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_DuncanD2")
 					            {
 						            CSoilModel_DuncanD2 obj1 = (CSoilModel_DuncanD2)listD2Cards.GetByIndex(iIndex);
 						            obj1.WriteLine_D2(writer);
@@ -1495,7 +1500,7 @@ namespace CANDE_InputData_ClassLibrary
 				            if (String.Compare(objD1.GetMATNAM().Trim(), "USER", true) == 0)
 				            {
 					            Int32 iLayer = listD2Cards.IndexOfKey(i);
-					            if (listD2Cards.GetByIndex(iLayer).GetType().Name == "SortedList")
+					            if (iLayer >= 0 && listD2Cards.GetByIndex(iLayer).GetType().Name == "SortedList")
 					            {
 						            SortedList list1 = (SortedList)listD2Cards.GetByIndex(iLayer);
 						
@@ -1569,7 +1574,7 @@ namespace CANDE_InputData_ClassLibrary
 				            if (String.Compare(objD1.GetMATNAM().Trim(), "USER", true) == 0)
 				            {
 					            iIndex = listD2Cards.IndexOfKey(i);
-					            if (listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_HardinD2_TRIA")
+					            if (iIndex >= 0 && listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_HardinD2_TRIA")
 					            {
 						            CSoilModel_HardinD2_TRIA obj1 = (CSoilModel_HardinD2_TRIA)listD2Cards.GetByIndex(iIndex);
 						            obj1.WriteLine_D2(writer);
@@ -1585,7 +1590,7 @@ namespace CANDE_InputData_ClassLibrary
 				            else
 				            {
 					            iIndex = listD2Cards.IndexOfKey(i);
-					            if (listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_HardinD2")
+					            if (iIndex >= 0 && listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_HardinD2")
 					            {
 						            CSoilModel_HardinD2 obj1 = (CSoilModel_HardinD2)listD2Cards.GetByIndex(iIndex);
 						            obj1.WriteLine_D2(writer);
@@ -1604,7 +1609,7 @@ namespace CANDE_InputData_ClassLibrary
                         case 6:    //Interface 		
 				            iIndex = listD2Cards.IndexOfKey(i);
 				
-				            if (listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_InterfaceD2")
+				            if (iIndex >= 0 && listD2Cards.GetByIndex(iIndex).GetType().Name == "CSoilModel_InterfaceD2")
 				            {
 					            CSoilModel_InterfaceD2 objD2 = (CSoilModel_InterfaceD2)listD2Cards.GetByIndex(iIndex);
 					            objD2.WriteLine_D2(writer);
@@ -1893,8 +1898,6 @@ namespace CANDE_InputData_ClassLibrary
                 }
                 else if (this.GetLevel() == 2 || this.GetLevel() == 3)
                 {
-                    // This must be non-null, which after a load happens only when LRFD is 1. That
-                    // is also the only case in which this branch runs.
                     SortedList LevelLoadFactors = this.m_listLoadFactors_L2_3;
 
                     if (iNINC == LevelLoadFactors.Count)

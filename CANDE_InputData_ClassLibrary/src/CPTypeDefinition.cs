@@ -504,12 +504,14 @@ namespace CANDE_InputData_ClassLibrary
 								{
 									if ((sLine = reader.ReadLine()) != null)
 									{
+										sLine = m_cMasterCtrl.ValidateLineLength(sLine);
 										typeDef_SteelB2bcd.ReadLine_B2c(sLine, m_cMasterCtrl);
 										// Also need the B2d Line if JSLTLR==1.
 										if (typeDef_SteelB2bcd.GetJSLTLR()==1)
 										{
 											if ((sLine = reader.ReadLine()) != null)
 											{
+												sLine = m_cMasterCtrl.ValidateLineLength(sLine);
 												typeDef_SteelB2bcd.ReadLine_B2d(sLine, m_cMasterCtrl);
 											}
 										}
@@ -557,12 +559,14 @@ namespace CANDE_InputData_ClassLibrary
 									{
 										if ((sLine = reader.ReadLine()) != null)
 										{
+											sLine = m_cMasterCtrl.ValidateLineLength(sLine);
 											typeDef_SteelB2bcd.ReadLine_B2c(sLine, m_cMasterCtrl);
 											// Also need the B2d Line if JSLTLR==1.
 											if (typeDef_SteelB2bcd.GetJSLTLR()==1)
 											{
 												if ((sLine = reader.ReadLine()) != null)
 												{
+													sLine = m_cMasterCtrl.ValidateLineLength(sLine);
 													typeDef_SteelB2bcd.ReadLine_B2d(sLine, m_cMasterCtrl);
 												}
 											}
@@ -594,12 +598,14 @@ namespace CANDE_InputData_ClassLibrary
 									{
 										if ((sLine = reader.ReadLine()) != null)
 										{
+											sLine = m_cMasterCtrl.ValidateLineLength(sLine);
 											typeDef_SteelB2bcd.ReadLine_B2c(sLine, m_cMasterCtrl);
 											// Also need the B2d Line if JSLTLR==1.
 											if (typeDef_SteelB2bcd.GetJSLTLR()==1)
 											{
 												if ((sLine = reader.ReadLine()) != null)
 												{
+													sLine = m_cMasterCtrl.ValidateLineLength(sLine);
 													typeDef_SteelB2bcd.ReadLine_B2d(sLine, m_cMasterCtrl);
 												}
 											}
