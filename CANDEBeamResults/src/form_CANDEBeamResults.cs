@@ -151,7 +151,7 @@ namespace CANDEBeamResults
         // select the first one
         private void InitOutputTopics()
         {
-            string[] outputTopics = new string[15];
+            string[] outputTopics;
             int iBeamGroup = cmbBoxBeamGroup.SelectedIndex;
             CANDE_XML_ClassLibrary.CBeamGroup currBeamGroup = (CANDE_XML_ClassLibrary.CBeamGroup)mesh.m_listBeamGroup.GetByIndex(iBeamGroup);
 

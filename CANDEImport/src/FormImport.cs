@@ -15,8 +15,8 @@ namespace CANDEImport
         public string FileMeshGeom;
 
         /// <summary>
-        /// This is the cancel flag during reads, and with the OK button's DialogResult the result for
-        /// the caller. It also gates logging in WriteRTFLine.
+        /// This is the cancel flag during reads; the caller's result is the OK button's DialogResult.
+        /// It also gates logging in WriteRTFLine.
         /// </summary>
         private bool m_bOK;
         ImportPlotClass xpx = new ImportPlotClass();
@@ -1006,7 +1006,7 @@ namespace CANDEImport
         /// </summary>
         public bool GetOKStatus()
         {
-            return m_bOK && this.DialogResult == DialogResult.OK;
+            return this.DialogResult == DialogResult.OK;
         }
 
         /// <summary>
